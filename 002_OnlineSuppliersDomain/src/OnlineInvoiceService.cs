@@ -1,0 +1,56 @@
+using SelroTro.MotoDB;
+using OnlineSuppliers.Dto;
+using DalraRo.OnlineSuppliers.Infrastructure.Repositories;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace OnlineSuppliers.Domain
+{
+    /// <summary>
+    /// Marks which lines of downloaded supplier invoices match catalogue articles, working on the
+    /// invoice objects passed in.
+    /// </summary>
+    public class OnlineInvoiceService
+    {
+        public List<OnlineInvoice> CheckInvoiceItemsLinks(int contractorId, List<OnlineInvoice> invoices)
+        {
+            var svArtykulDb = new SVArtykul();
+            var svDostawaDb = new SVDostawa();
+
+            foreach (var item in invoices)
+            {
+                item.allItemsLinked = false;
+                // Starts with every line unlinked and counts down, so an invoice with no lines
+                // ends with allItemsLinked true.
+                item.numberOfNotLinkedItems = item.invoiceItems.Count();
+
+                foreach (var invoiceItem in item.invoiceItems)
+                {
+                    var galbeviaPrefixIndex = svDostawaDb.ZwrocArtykulNaPodstawieSymbolu(contractorId, invoiceItem.productId);
+                    // Splits productId into its first three characters and the rest; a productId
+                    // shorter than three characters makes Substring throw.
+                    var productArticleId = svArtykulDb.ZwrocArtId(invoiceItem.productId.Substring(0, 3), invoiceItem.productId.Substring(3, invoiceItem.productId.Length - 3));
+
+                    // The contractor's own symbol mapping takes precedence; the catalogue lookup
+                    // by productId is used only when it returns nothing.
+                    if (!string.IsNullOrEmpty(galbeviaPrefixIndex))
+                    {
+                        item.numberOfNotLinkedItems--;
+                        invoiceItem.isLinked = true;
+                        invoiceItem.galbeviaPrefixIndex = galbeviaPrefixIndex;
+                    }
+                    else if (productArticleId > 0)
+                    {
+                        item.numberOfNotLinkedItems--;
+                        invoiceItem.isLinked = true;
+                        invoiceItem.galbeviaPrefixIndex = invoiceItem.productId;
+                    }
+                }
+                item.allItemsLinked = item.numberOfNotLinkedItems == 0 ? true : false;
+            }
+
+            // The same list is returned after being changed in place.
+            return invoices;
+        }
+    }
+}

@@ -1,0 +1,83 @@
+using OnlineSuppliers.SupplierCommunication.Structures;
+using System.Security.Cryptography.X509Certificates;
+using System.Net.Security;
+using OnlineSuppliers.GALBEVIA;
+
+namespace OnlineSuppliers.SupplierCommunication.GALBEVIA
+{
+    /// <summary>
+    /// Thin wrapper over the GALBEVIA ASMX client that logs every call except TestConnection.
+    /// </summary>
+    public class CommunicationGALBEVIA : ICommunicationGALBEVIA
+    {
+        private string _address;
+        WSMotoKlient serviceClient;
+        LoggerHandler _messageLogger;
+        /// <summary>
+        /// The URL is set once. Every call goes through this single client instance.
+        /// </summary>
+        public CommunicationGALBEVIA(string adress)
+        {
+            _address = adress;
+            serviceClient = new WSMotoKlient();
+            serviceClient.Url = adress;
+            _messageLogger = new LoggerHandler();
+        }
+
+        public string[] CreateOrder(string fiks, string nr_kontrahenta_motonet, string[] lista_nr_motonet_ilosc)
+        {
+            // Log before the call so the request is recorded even if the service throws. The
+            // returned id links the response entry to it.
+            var _requestID = _messageLogger.LogRequest(3, 8, new { fiks = fiks, nr_kontrahenta_motonet = nr_kontrahenta_motonet, lista_nr_motonet_ilosc = lista_nr_motonet_ilosc });
+
+            var result = serviceClient.ZamowTowaryPH(fiks, nr_kontrahenta_motonet, lista_nr_motonet_ilosc);
+
+            // Not reached when the call throws, so failed calls have a request entry but no
+            // response entry.
+            _messageLogger.LogResponse(_requestID, result);
+
+            return result;
+        }
+
+        public FakturaSzczegolyOdpowiedz GetInvoicePositions(DajFakturaSzczegolyRequest request)
+        {
+            // Same log category as GetInvoices. Both are invoice reads.
+            var _requestID = _messageLogger.LogRequest(2, 8, request);
+
+            var result = serviceClient.DajFaktura(request);
+
+            _messageLogger.LogResponse(_requestID, result);
+            return result;
+        }
+
+        public DajFakturyOdpowiedz GetInvoices(DajFakturyZadanie request)
+        {
+            var _requestID = _messageLogger.LogRequest(2, 8, request);
+
+            var result = serviceClient.DajFaktury(request);
+
+            _messageLogger.LogResponse(_requestID, result);
+
+            return result;
+        }
+
+        /// <summary>
+        /// Not logged.
+        /// </summary>
+        public string[] TestConnection()
+        {
+            return serviceClient.TestWS();
+        }
+
+        public string[] GetArticle(string fiks, string motonet, string[] articlesRows)
+        {
+            var _requestID = _messageLogger.LogRequest(1, 8, new { fiks = fiks, motonet = motonet, articlesRow = articlesRows });
+
+            var result = serviceClient.ZwrocStanCenyPH(fiks, motonet, articlesRows);
+
+            _messageLogger.LogResponse(_requestID, result);
+
+            return result;
+        }
+    }
+}

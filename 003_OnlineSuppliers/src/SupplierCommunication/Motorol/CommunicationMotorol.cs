@@ -1,0 +1,90 @@
+using System;
+using OnlineSuppliers.SupplierCommunication.Structures;
+using OnlineSuppliers.pl.motorol.ezamowienia;
+
+namespace OnlineSuppliers.SupplierCommunication.Motorol
+{
+    /// <summary>
+    /// Motorol ASMX wrapper. Each call logs its request and response under supplier code 7.
+    /// </summary>
+    public class CommunicationMotorol : ICommunicationMotorol
+    {
+
+        private string _address { get; set; }
+
+
+        private MotorolService serviceClient;
+
+        LoggerHandler _messageLogger;
+
+        public CommunicationMotorol(string address)
+        {
+            _address = address;
+            serviceClient = GetClient(_address);
+
+            _messageLogger = new LoggerHandler();
+        }
+
+        private MotorolService GetClient(string adress)
+        {
+            MotorolService serviceClient = new MotorolService();
+            serviceClient.Url = adress;
+            return serviceClient;
+
+        }
+
+        public MotoArticle[] MotorolArticlesInformation(MotoAuthData motoAuthData, string[] articleList)
+        {
+
+            // Anonymous object gives the log readable property names.
+            int _requestID = _messageLogger.LogRequest(1, 7, new { motoAuthData, articleList });
+
+            var result = serviceClient.MotorolArticlesInformation(motoAuthData, articleList);
+            _messageLogger.LogResponse(_requestID, result);
+
+            return result;
+        }
+
+        public MotoDocumentItem[] MotorolDocumentDetail(MotoAuthData motoAuthData, string documentId)
+        {
+
+            int _requestID = _messageLogger.LogRequest(2, 7, new { motoAuthData, documentId });
+
+            var result = serviceClient.MotorolDocumentDetail(motoAuthData, documentId);
+            _messageLogger.LogResponse(_requestID, result);
+            return result;
+        }
+
+        public MotoDocumentHeader[] MotorolDocuments(MotoAuthData motoAuthData, MotoDocumentsInput documentHeaderInput)
+        {
+
+            int _requestID = _messageLogger.LogRequest(2, 7, new { motoAuthData, documentHeaderInput });
+
+            var result = serviceClient.MotorolDocuments(motoAuthData, documentHeaderInput);
+            _messageLogger.LogResponse(_requestID, result);
+            return result;
+
+        }
+
+        public MotoOrderedArticle[] MotorolOrderItem(MotoAuthData motoAuthData, MotoOrderInput orderInput)
+        {
+
+            int _requestID = _messageLogger.LogRequest(3, 7, new { motoAuthData, orderInput });
+
+            var result = serviceClient.MotorolOrderItem(motoAuthData, orderInput);
+            _messageLogger.LogResponse(_requestID, result);
+
+
+            return result;
+
+        }
+
+        /// <summary>
+        /// Not logged.
+        /// </summary>
+        public string Version()
+        {
+            return serviceClient.Version();
+        }
+    }
+}

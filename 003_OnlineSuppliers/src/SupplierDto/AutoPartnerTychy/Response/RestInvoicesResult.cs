@@ -1,0 +1,10 @@
+using System;
+
+namespace OnlineSuppliers.SupplierDto.AutoPartnerTychy.Response
+{
+    public class RestInvoicesResult
+    {
+        public Byte[] FileContent;
+        public string ErrorCode;
+    }
+}
