@@ -1,6 +1,5 @@
 using SelroTro.MotoDB;
-using OnlineSuppliers.Dto;
-using DalraRo.OnlineSuppliers.Infrastructure.Repositories;
+using OnlineSuppliers.Structures.Dto;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,7 +1,6 @@
+using OnlineSuppliers.API;
 using OnlineSuppliers.Dto;
-using OnlineSuppliers.Infrastructure.Repositories;
-using OnlineSuppliers.SupplierLogger;
-using DalraRo.OnlineSuppliers.Infrastructure.Repositories;
+using OnlineSuppliers.Structures.Dto;
 using System.Collections.Generic;
 
 namespace OnlineSuppliers.Domain
@@ -14,34 +13,34 @@ namespace OnlineSuppliers.Domain
         /// </summary>
         public OnlineSupplier GetOnlineSupplier(int kontrId)
         {
-            var onlineSupplier = new OnlineSupplier(kontrId, new OnlineSupplierConfigurationRepository(), new SupplierDbLogger());
+            var onlineSupplier = new OnlineSupplier(kontrId);
 
             return onlineSupplier;
         }
 
         public OnlineArticle GetSupplierArticleState(int contractorId, int articleId)
         {
-            OnlineArticleRepository onlineArticleDb = new OnlineArticleRepository();            
+            ZWOnlineArticlesDB onlineArticleDb = new ZWOnlineArticlesDB();            
             var supplierArticleId = onlineArticleDb.GetSupplierArticleId(contractorId, articleId);
             // Without a stored mapping the supplier is never contacted, and the caller gets an
             // article whose info is "NoMapping".
             if (string.IsNullOrEmpty(supplierArticleId))
                 return new OnlineArticle() { info = "NoMapping" };
 
-            OnlineSupplier onlineSupplier = new OnlineSupplier(contractorId, new OnlineSupplierConfigurationRepository(), new SupplierDbLogger());
+            OnlineSupplier onlineSupplier = new OnlineSupplier(contractorId);
             var article = onlineSupplier.GetArticleState(supplierArticleId);
             return article;
         }
 
         public List<OnlineInvoice> GetSupplierInvoices(int contractorId, InvoiceRequestMessage invoicesRequestMessage)
         {
-            OnlineSupplier onlineSupplier = new OnlineSupplier(contractorId, new OnlineSupplierConfigurationRepository(), new SupplierDbLogger());
+            OnlineSupplier onlineSupplier = new OnlineSupplier(contractorId);
             return onlineSupplier.GetInvoices(invoicesRequestMessage);
         }
 
         public InvoiceRequestMessage GetInvoicesRequestMessage(int contractorId)
         {
-            OnlineSupplier onlineSupplier = new OnlineSupplier(contractorId, new OnlineSupplierConfigurationRepository(), new SupplierDbLogger());
+            OnlineSupplier onlineSupplier = new OnlineSupplier(contractorId);
             return onlineSupplier.GetInvoicesRequestMessage();
         }
 
@@ -51,22 +50,21 @@ namespace OnlineSuppliers.Domain
         /// </summary>
         public OnlineSupplierActionResult ValidateInvoicesRequestMessage(int contractorId, InvoiceRequestMessage invoicesRequestMessage)
         {
-            OnlineSupplier onlineSupplier = new OnlineSupplier(contractorId, new OnlineSupplierConfigurationRepository(), new SupplierDbLogger());
+            OnlineSupplier onlineSupplier = new OnlineSupplier(contractorId);
             return onlineSupplier.ValidateInvoicesRequestMessage(invoicesRequestMessage);
         }
 
         public int GetSupplierInterfaceId(int contractorId)
         {
-            OnlineSupplierRepository onlineSupplierDb = new OnlineSupplierRepository();
-            // Reads interfejs_id directly from the returned supplier, so a contractor with no
-            // supplier record fails here.
-            return onlineSupplierDb.GetSupplier(contractorId).interfejs_id;
+            ZWOnlineSupplier onlineSupplierDb = new ZWOnlineSupplier();
+            // A contractor with no supplier record fails here.
+            return onlineSupplierDb.GetSupplierInterfaceId(contractorId);
         }
 
         public OnlineOrder SendOrder(int contractorId, OnlineOrder order)
         {
-            OnlineSupplier onlineSupplier = new OnlineSupplier(contractorId, new OnlineSupplierConfigurationRepository(), new SupplierDbLogger());
-            var onlineOrder = onlineSupplier.SendOrder(order, new OnlineArticleRepository());
+            OnlineSupplier onlineSupplier = new OnlineSupplier(contractorId);
+            var onlineOrder = onlineSupplier.SendOrder(order, new ZWOnlineArticlesDB());
             return onlineOrder;
         }
 
@@ -76,7 +74,7 @@ namespace OnlineSuppliers.Domain
         /// </summary>
         public OnlineSupplierActionResult TestConnection(int interfaceId, string connectionData)
         {
-            OnlineSupplierActionResult result = OnlineSupplier.TestConnection(interfaceId, connectionData, new SupplierDbLogger());
+            OnlineSupplierActionResult result = OnlineSupplier.TestConnection(interfaceId, connectionData);
             return result;
         }
     }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using OnlineSuppliers.Structures.Interfaces;
 
 namespace OnlineSuppliers
 {
@@ -9,17 +10,17 @@ namespace OnlineSuppliers
     public interface ISupplier
     {
         /// <summary>
-        /// Metoda zwraca stan asortymentu u dostawcy, opisany polem <see cref="Dto.OnlineArticle.info"/>.
+        /// Metoda zwraca stan asortymentu u dostawcy, opisany polem <see cref="Structures.Dto.OnlineArticle.info"/>.
         /// </summary>
         /// <param name="articleCode">Kod asortymentu w GALBEVIA lub numer katalogowy nadawany przez producenta asortymentu (CyvedorNumber).</param>
         /// <returns>Stan asortymentu</returns>
-        Dto.OnlineArticle GetArticleState(string articleCode);
+        Structures.Dto.OnlineArticle GetArticleState(string articleCode);
         /// <summary>
         /// Metoda zwraca listę faktur właściwego dostawcy.
         /// </summary>
         /// <param name="obj">Obiekt z parametrami wyszukiwania faktur</param>
         /// <returns>Lista faktur</returns>
-        List<Dto.OnlineInvoice> GetInvoices(Dto.InvoiceRequestMessage obj);
+        List<Structures.Dto.OnlineInvoice> GetInvoices(Structures.Dto.InvoiceRequestMessage obj);
         /// <summary>
         /// Metoda zwraca wynik wykonania zamówienia.
         /// </summary>

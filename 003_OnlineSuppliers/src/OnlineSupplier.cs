@@ -7,7 +7,7 @@ using System.Net;
 using System.ServiceModel;
 using OnlineSuppliers.SupplierImplementation;
 using Newtonsoft.Json;
-using Enums;
+using static OnlineSuppliers.Enums;
 
 namespace OnlineSuppliers
 {
@@ -107,11 +107,11 @@ namespace OnlineSuppliers
             }
         }
 
-        public Dto.OnlineOrder SendOrder(Dto.OnlineOrder order)
+        public Dto.OnlineOrder SendOrder(Dto.OnlineOrder order, Structures.Interfaces.ISupplierArticleDbConfiguration supplierArticle = null)
         {
             try
             {
-                return _supplier.SendOrder(order);
+                return _supplier.SendOrder(order, supplierArticle);
             }
             catch (Exception exception)
             {

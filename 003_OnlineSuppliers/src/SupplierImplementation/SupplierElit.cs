@@ -226,7 +226,7 @@ namespace OnlineSuppliers.SupplierImplementation
             return result;
         }
 
-        public OnlineOrder SendOrder(OnlineOrder onlineOrder)
+        public OnlineOrder SendOrder(OnlineOrder onlineOrder, Structures.Interfaces.ISupplierArticleDbConfiguration supplierArticle = null)
         {
             var newOrder = new Order();
             newOrder.Description = "";

@@ -338,7 +338,7 @@ namespace OnlineSuppliers.SupplierImplementation
             return result;
         }
 
-        public OnlineOrder SendOrder(OnlineOrder onlineOrder)
+        public OnlineOrder SendOrder(OnlineOrder onlineOrder, Structures.Interfaces.ISupplierArticleDbConfiguration supplierArticle = null)
         {
             var doOrderProducts = new DoOrderProducts();
             doOrderProducts.SessionId = _sessionId;

@@ -388,7 +388,7 @@ namespace OnlineSuppliers.SupplierImplementation
             return false;
         }
 
-        public OnlineOrder SendOrder(OnlineOrder onlineOrder)
+        public OnlineOrder SendOrder(OnlineOrder onlineOrder, Structures.Interfaces.ISupplierArticleDbConfiguration supplierArticle = null)
         {
             //create list of articles codes to order
             var articles = new List<string>();

@@ -242,7 +242,7 @@ namespace OnlineSuppliers.SupplierImplementation
         /// Only items with quantity left to order and a supplier article code are sent. The rest
         /// are dropped without any record in the order result.
         /// </summary>
-        public OnlineOrder SendOrder(OnlineOrder onlineOrder)
+        public OnlineOrder SendOrder(OnlineOrder onlineOrder, Structures.Interfaces.ISupplierArticleDbConfiguration supplierArticle = null)
         {
             
 

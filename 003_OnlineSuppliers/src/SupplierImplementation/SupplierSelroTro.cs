@@ -91,7 +91,7 @@ namespace OnlineSuppliers.SupplierImplementation
             throw new NotSupportedException();
         }
 
-        public OnlineOrder SendOrder(OnlineOrder order)
+        public OnlineOrder SendOrder(OnlineOrder order, Structures.Interfaces.ISupplierArticleDbConfiguration supplierArticle = null)
         {
 
             var requests = order.GetMPOrderString();

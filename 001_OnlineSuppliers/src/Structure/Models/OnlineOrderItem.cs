@@ -7,6 +7,7 @@ namespace OnlineSuppliers.Structure.Models
     {
         public int ProductId;
         public string CyvedorNumber;
+        public string MotonetNumber { get => CyvedorNumber; set => CyvedorNumber = value; }
         public decimal QuantityOrdered;
         public decimal PriceExclTax;
         public decimal PriceInclTax;
@@ -22,6 +23,8 @@ namespace OnlineSuppliers.Structure.Models
         public int ProductId;
         public string CyvedorNumber;
         public string ReplacerCyvedorNumber;
+        public string MotonetNumber { get => CyvedorNumber; set => CyvedorNumber = value; }
+        public string ReplacerMotonetNumber { get => ReplacerCyvedorNumber; set => ReplacerCyvedorNumber = value; }
         public string ReplacerPrefiks;
         public string ReplacerIndeks;
         public string ReplacerName;

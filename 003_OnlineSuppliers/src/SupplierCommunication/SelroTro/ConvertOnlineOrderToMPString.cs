@@ -1,5 +1,4 @@
 using System;
-using OnlineSuppliers.Common;
 using OnlineSuppliers.Dto;
 
 namespace OnlineSuppliers.SupplierCommunication.SelroTro
@@ -16,7 +15,7 @@ namespace OnlineSuppliers.SupplierCommunication.SelroTro
             int i = 0;
             foreach (var item in order.OrderItems)
             {
-                mpOrder[i++] = item.MotonetNumber + "|" + item.MotonetNumber;
+                mpOrder[i++] = item.MotonetNumber + "|" + item.QuantityOrdered;
             }
             // The GUID line goes last, at index Count.
             mpOrder[i] = String.Format("GUID|{0}|G", order.MPOrderGuid);
