@@ -27,14 +27,16 @@ namespace OnlineSuppliers.Tests
         }
 
         [Fact]
-        public void MPOrderStringRoundTripsNumberQuantityAndGuid()
+        public void MPOrderStringRoundTripsNumberQuantityAndGuidAndFindsTheProduct()
         {
+            int productId = TestDb.Article("COR", "MN1", "MN-1");
             var guid = Guid.NewGuid();
             var order = new OnlineOrder();
             order.SetMPOrderString(new[] { "1|MN-1|4", "2|MN-2|1", $"GUID|{guid}|G" });
 
             Assert.Equal(guid, order.MPOrderGuid);
             Assert.Equal(new[] { "MN-1", "MN-2" }, order.OrderItems.Select(x => x.MotonetNumber));
+            Assert.Equal(new[] { productId, 0 }, order.OrderItems.Select(x => x.ProductId));
             Assert.Equal(new[] { "MN-1|4", "MN-2|1", $"GUID|{guid}|G" }, order.GetMPOrderString());
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using OnlineSuppliers.API;
 using OnlineSuppliers.Dto;
 using OnlineSuppliers.Structure.Models;
 
@@ -27,6 +28,7 @@ namespace OnlineSuppliers.SupplierCommunication.SelroTro
                 {
                     var orderItm = new OnlineOrderItem();
                     orderItm.MotonetNumber = itm[1];
+                    orderItm.ProductId = new ZWOnlineArticlesDB().GetGALBEVIAArticleId(itm[1]);
                     // Parsed with the current culture, so the decimal separator depends on the
                     // thread culture.
                     orderItm.QuantityOrdered = Decimal.Parse(itm[2]);
