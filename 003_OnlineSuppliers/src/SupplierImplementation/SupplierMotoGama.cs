@@ -1,13 +1,10 @@
-using Newtonsoft.Json;
 using OnlineSuppliers.Dto;
 using OnlineSuppliers.Helpers;
-using OnlineSuppliers.Communication;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.IO;
 using System.Text;
 using System.Linq;
-using System.Web;
 using OnlineSuppliers.Structures.Dto;
 using OnlineSuppliers.SupplierDto.MotoGama;
 using OnlineSuppliers.Structure.Models;

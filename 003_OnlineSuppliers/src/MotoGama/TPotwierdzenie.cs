@@ -1,0 +1,36 @@
+using OnlineSuppliers;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml;
+using System.Xml.Serialization;
+namespace OnlineSuppliers.MotoGama
+{
+	[GeneratedCode("System.Xml", "4.8.4084.0")]
+	[XmlType(Namespace = "http://tempuri.org/")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[Serializable]
+	public class TPotwierdzenie
+	{
+		private TPozycjaPotwierdz[] pozycjeField;
+
+		[XmlArrayItem(IsNullable = false)]
+		public TPozycjaPotwierdz[] pozycje
+		{
+			get
+			{
+				return this.pozycjeField;
+			}
+			set
+			{
+				this.pozycjeField = value;
+			}
+		}
+
+		public TPotwierdzenie()
+		{
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using OnlineSuppliers;
+using System;
+using System.CodeDom.Compiler;
+namespace OnlineSuppliers.MotoGama
+{
+	[GeneratedCode("System.Web.Services", "4.8.4084.0")]
+	public delegate void WersjaCompletedEventHandler(object sender, WersjaCompletedEventArgs e);
+}
