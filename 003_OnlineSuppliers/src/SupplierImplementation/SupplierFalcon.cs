@@ -12,7 +12,6 @@ using OnlineSuppliers.Helpers;
 using OnlineSuppliers.Structure.Models;
 using OnlineSuppliers.SupplierCommunication.Falcon;
 using OnlineSuppliers.SupplierDto.Falcon;
-using OnlineSuppliers.SupplierDto.Falcon.Connection;
 using OnlineSuppliers.SupplierDto.Falcon.Response;
 using OnlineSuppliers.SupplierDto.Falcon.Request;
 using OnlineSuppliers.SupplierDto.Falcon.Interfaces;
