@@ -1,5 +1,4 @@
 using System;
-using OnlineSuppliers.SupplierCommunication.Structures;
 using System.ServiceModel;
 using OnlineSuppliers.Helpers.WCFCommunication;
 using OnlineSuppliers.WSMCMotoKlient.asmx;
