@@ -25,6 +25,7 @@ namespace Stubs
                     var listener = new HttpListener();
                     string prefix = $"{(standIn.Https ? "https" : "http")}://127.0.0.1:{portBase + offset}/";
                     listener.Prefixes.Add(prefix);
+                    if (standIn.Https) listener.Prefixes.Add($"https://localhost:{portBase + offset}/"); // the certificate's name
                     listener.Start();
                     Console.WriteLine($"{type.Name} on {prefix}");
                     new Thread(() => Serve(listener, standIn)) { IsBackground = true }.Start();
