@@ -87,7 +87,7 @@ static class Program
 
     static object Sql(string sql, params (string, object)[] parameters)
     {
-        using (var connection = new NpgsqlConnection("Host=localhost;Port=5432;Database=onlinesuppliers;Username=postgres;Password=postgres"))
+        using (var connection = new NpgsqlConnection("Host=localhost;Port=5432;Database=onlinesuppliers_example;Username=postgres;Password=postgres"))
         {
             connection.Open();
             using (var command = new NpgsqlCommand(sql, connection))
