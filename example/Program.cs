@@ -45,25 +45,26 @@ static class Program
                 + $"{invoice.numberOfNotLinkedItems} not linked: " + string.Join("; ", invoice.invoiceItems.Select(x => $"{x.productId} x {x.quantity} -> {x.galbeviaPrefixIndex ?? "?"}")));
 
         var order = new OnlineOrder();
-        order.OrderItems.Add(new OnlineOrderItem() { ProductId = Article("BRK200"), MotonetNumber = "EXABRK200", QuantityOrdered = 2 });
-        order.OrderItems.Add(new OnlineOrderItem() { ProductId = Article("BAT500"), MotonetNumber = "EXABAT500", QuantityOrdered = 5 });
+        order.OrderItems.Add(new OnlineOrderItem() { ProductId = Article("BRK200"), MotonetNumber = "BRK200", QuantityOrdered = 2 });
+        order.OrderItems.Add(new OnlineOrderItem() { ProductId = Article("BAT500"), MotonetNumber = "BAT500", QuantityOrdered = 5 });
         foreach (var result in service.SendOrder(InterParts, order).OrderItemsResult)
             Console.WriteLine($"Ordered from InterParts: {result.MotonetNumber} x {result.QuantityBuyed} at {result.PriceExclTax}");
 
         Console.WriteLine("Connection test: " + service.TestConnection((int)Enums.SupplierInterfaces.InterParts, Settings.InterParts(Stub(1))).resultText);
         Console.WriteLine("Connection test, closed port: " + service.TestConnection((int)Enums.SupplierInterfaces.InterParts, Settings.InterParts(Stub(99))).resultText);
 
-        var pipeline = new OnlineOrderPipeline(Branch, new ZWOnlineSupplier()).Order(new[] { "1|EXACHN400|9", "2|EXALMP600|3", $"GUID|{Guid.NewGuid()}|G" });
+        var pipeline = new OnlineOrderPipeline(Branch, new ZWOnlineSupplier()).Order(new[] { "1|CHN400|9", "2|LMP600|3", $"GUID|{Guid.NewGuid()}|G" });
         foreach (var result in pipeline.OrderItemsResult)
             Console.WriteLine($"Pipeline: contractor {result.ContractorId} confirmed {result.MotonetNumber} x {result.QuantityBuyed}");
         Console.WriteLine("Pipeline order complete: " + pipeline.IsCompleted());
     }
 
-    static int Article(string code) => (int)Sql(@"INSERT INTO artykul (prefiks, indeks, nazwa, motonet) VALUES ('EXA', @code, @code, 'EXA' || @code)
-        ON CONFLICT DO NOTHING; SELECT art_id FROM artykul WHERE prefiks = 'EXA' AND indeks = @code", ("code", code));
+    static int Article(string code) => (int)Sql(@"INSERT INTO artykul (prefiks, indeks, nazwa, motonet) SELECT 'EXA', @code, @code, @code
+        WHERE NOT EXISTS (SELECT 1 FROM artykul WHERE prefiks = 'EXA' AND indeks = @code); SELECT art_id FROM artykul WHERE prefiks = 'EXA' AND indeks = @code", ("code", code));
 
     static class Settings
     {
+        public static string SelroTro(string ws1, string ws2) => $"{{\"WS1\":\"{ws1}\",\"WS2\":\"{ws2}\",\"Fiks\":\"KEY-1001\",\"Motonet\":\"1001\",\"Pin\":\"\"}}";
         public static string InterParts(string address) => $"{{\"Address\":\"{address}\",\"Login\":\"1001\",\"Password\":\"secret\",\"WarehouseId\":\"1\"}}";
     }
 
@@ -76,6 +77,10 @@ static class Program
             Sql("INSERT INTO dostawca_artykul (kontr_id, art_id, symbol) VALUES (@k, @a, @s) ON CONFLICT DO NOTHING", ("k", InterParts), ("a", Article(code)), ("s", code));
         Article("UNMAPPED");
         Sql("INSERT INTO online_supplier_branch (branch_id, kontr_id) VALUES (@b, @k)", ("b", Branch), ("k", InterParts));
+        // SelroTro at priority 0, with the branch's own settings: its second address is the one that answers.
+        Supplier(SelroTro, Enums.SupplierInterfaces.SelroTro, Settings.SelroTro(Stub(99), Stub(99)), 0);
+        Sql("INSERT INTO online_supplier_branch (branch_id, kontr_id, connectionData) VALUES (@b, @k, @c)",
+            ("b", Branch), ("k", SelroTro), ("c", Settings.SelroTro(Stub(99), Stub(7, scheme: "https", host: "localhost"))));
     }
 
     static void Supplier(int contractor, Enums.SupplierInterfaces supplierInterface, string settings, int? priority)
