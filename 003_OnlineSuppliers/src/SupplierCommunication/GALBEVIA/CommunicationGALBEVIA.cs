@@ -1,4 +1,3 @@
-using OnlineSuppliers.SupplierCommunication.Structures;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 using OnlineSuppliers.GALBEVIA;
