@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using OnlineSuppliers.Structures.SupplierDto.Elit.DataMember;
+using OnlineSuppliers.SupplierDto.Elit.DataMember;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 

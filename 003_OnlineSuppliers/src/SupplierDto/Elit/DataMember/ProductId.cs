@@ -1,5 +1,5 @@
 using System;
-using OnlineSuppliers.Structures.SupplierDto.Elit.DataMember;
+using OnlineSuppliers.SupplierDto.Elit.DataMember;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 

@@ -1,4 +1,4 @@
-using OnlineSuppliers.Structures.SupplierDto.Elit.DataMember;
+using OnlineSuppliers.SupplierDto.Elit.DataMember;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 

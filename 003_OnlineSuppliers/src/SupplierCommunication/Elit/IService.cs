@@ -1,0 +1,33 @@
+using System.ServiceModel;
+using OnlineSuppliers.SupplierDto.Elit.Request;
+using OnlineSuppliers.SupplierDto.Elit.Response;
+
+namespace OnlineSuppliers.SupplierCommunication.Elit
+{
+    /// <summary>
+    /// The Elit service contract. Its messages are read and written by XmlSerializer, so the Xml*
+    /// attributes on the request, response and DataMember types give the wire names.
+    /// </summary>
+    [ServiceContract(Namespace = "http://katalog.elitpolska.pl/ws/api/1.0/", ConfigurationName = "OnlineSuppliers.SupplierCommunication.Elit.IService")]
+    [XmlSerializerFormat]
+    public interface IService
+    {
+        [OperationContract(Action = "http://katalog.elitpolska.pl/ws/api/1.0/getProductInfo", ReplyAction = "*")]
+        GetProductInfoResponse getProductInfo(GetProductInfoRequest getProductInfoRequest);
+
+        [OperationContract(Action = "http://katalog.elitpolska.pl/ws/api/1.0/getProductPrice", ReplyAction = "*")]
+        GetProductPriceResponse getProductPrice(GetProductPriceRequest getProductPriceRequest);
+
+        [OperationContract(Action = "http://katalog.elitpolska.pl/ws/api/1.0/createOrder", ReplyAction = "*")]
+        CreateOrderResponse createOrder(CreateOrderRequest createOrderRequest);
+
+        [OperationContract(Action = "http://katalog.elitpolska.pl/ws/api/1.0/getInternalOrders", ReplyAction = "*")]
+        GetInternalOrdersResponse getInternalOrders(GetInternalOrdersRequest getInternalOrdersRequest);
+
+        [OperationContract(Action = "http://katalog.elitpolska.pl/ws/api/1.0/getInvoices", ReplyAction = "*")]
+        GetInvoicesResponse getInvoices(GetInvoicesRequest request);
+
+        [OperationContract(Action = "http://katalog.elitpolska.pl/ws/api/1.0/getInvoice", ReplyAction = "*")]
+        GetInvoiceResponse getInvoice(GetInvoiceRequest request);
+    }
+}
