@@ -25,6 +25,10 @@ namespace Stubs
                     var listener = new HttpListener();
                     string prefix = $"{(standIn.Https ? "https" : "http")}://127.0.0.1:{portBase + offset}/";
                     listener.Prefixes.Add(prefix);
+                    // HTTPS clients ask for localhost, the certificate's name; Mono's listener
+                    // matches the Host header against its prefixes.
+                    if (standIn.Https)
+                        listener.Prefixes.Add($"https://localhost:{portBase + offset}/");
                     listener.Start();
                     Console.WriteLine($"{type.Name} on {prefix}");
                     new Thread(() => Serve(listener, standIn)) { IsBackground = true }.Start();
