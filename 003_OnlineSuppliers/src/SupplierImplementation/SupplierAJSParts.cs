@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using OnlineSuppliers.Structures.Dto;
-using OnlineSuppliers.Structures.Enums;
+using static OnlineSuppliers.Enums;
 using OnlineSuppliers.Helpers;
 using OnlineSuppliers.Structure.Models;
 using System.ComponentModel.DataAnnotations;

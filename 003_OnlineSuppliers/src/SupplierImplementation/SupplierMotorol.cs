@@ -257,7 +257,7 @@ namespace OnlineSuppliers.SupplierImplementation
             return output;
         }
 
-        public OnlineOrder SendOrder(OnlineOrder onlineOrder, Structures.Interfaces.ISupplierArticleDbConfiguration supplierArticle = null)
+        public OnlineOrder SendOrder(OnlineOrder onlineOrder, Structures.Interfaces.ISupplierArticleDbConfiguration supplierArticleDb = null)
         {
             var upwOrder = new MotoOrderInput();
             upwOrder.DocumentCode = 1; //DocumentCode=1 preperuje zamowienie DocumentCode=2 zapisuje zamowienie

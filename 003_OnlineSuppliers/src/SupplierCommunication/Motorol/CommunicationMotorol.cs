@@ -1,5 +1,4 @@
 using System;
-using OnlineSuppliers.SupplierCommunication.Structures;
 using OnlineSuppliers.pl.motorol.ezamowienia;
 
 namespace OnlineSuppliers.SupplierCommunication.Motorol

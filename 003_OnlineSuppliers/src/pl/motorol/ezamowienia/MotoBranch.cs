@@ -1,0 +1,35 @@
+using OnlineSuppliers;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+namespace OnlineSuppliers.pl.motorol.ezamowienia
+{
+	[GeneratedCode("System.Xml", "4.8.4084.0")]
+	[XmlType(Namespace = "http://schemas.datacontract.org/2004/07/ASCO.WebService.F2000.MotorolService.Data")]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[Serializable]
+	public class MotoBranch
+	{
+		private string amountField;
+
+		[XmlElement(IsNullable = true)]
+		public string Amount
+		{
+			get
+			{
+				return this.amountField;
+			}
+			set
+			{
+				this.amountField = value;
+			}
+		}
+
+		public MotoBranch()
+		{
+		}
+	}
+}
