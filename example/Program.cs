@@ -13,7 +13,7 @@ using OnlineSuppliers.Structure.Models;
 
 static class Program
 {
-    const int InterParts = 1, SelroTro = 2, Galbevia = 3, MotoGama = 4, Branch = 1;
+    const int InterParts = 1, SelroTro = 2, Galbevia = 3, Branch = 1;
     static readonly int PortBase = int.Parse(Environment.GetEnvironmentVariable("STUBS_PORT_BASE") ?? "9100");
 
     static string Stub(int offset, string path = "", string scheme = "http", string host = "127.0.0.1") => $"{scheme}://{host}:{PortBase + offset}/{path}";
@@ -53,7 +53,7 @@ static class Program
         Console.WriteLine("Connection test: " + service.TestConnection((int)Enums.SupplierInterfaces.InterParts, Settings.InterParts(Stub(1))).resultText);
         Console.WriteLine("Connection test, closed port: " + service.TestConnection((int)Enums.SupplierInterfaces.InterParts, Settings.InterParts(Stub(99))).resultText);
 
-        var pipeline = new OnlineOrderPipeline(Branch, new ZWOnlineSupplier()).Order(new[] { "1|CHN400|9", "2|LMP600|3", $"GUID|{Guid.NewGuid()}|G" });
+        var pipeline = new OnlineOrderPipeline(Branch, new ZWOnlineSupplier()).Order(new[] { "1|PIP700|7", "2|PIP800|2", $"GUID|{Guid.NewGuid()}|G" });
         foreach (var result in pipeline.OrderItemsResult)
             Console.WriteLine($"Pipeline: contractor {result.ContractorId} confirmed {result.MotonetNumber} x {result.QuantityBuyed}");
         Console.WriteLine("Pipeline order complete: " + pipeline.IsCompleted());
@@ -73,10 +73,13 @@ static class Program
         Sql(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")));
         Sql("DELETE FROM online_supplier_branch WHERE branch_id = @b", ("b", Branch));
         Supplier(InterParts, Enums.SupplierInterfaces.InterParts, Settings.InterParts(Stub(1)), 2);
-        foreach (var code in new[] { "OIL5W30", "NOPE999", "BRK200", "BAT500", "CHN400", "LMP600" })
-            Sql("INSERT INTO dostawca_artykul (kontr_id, art_id, symbol) VALUES (@k, @a, @s) ON CONFLICT DO NOTHING", ("k", InterParts), ("a", Article(code)), ("s", code));
+        foreach (var contractor in new[] { InterParts, Galbevia })
+            foreach (var code in new[] { "OIL5W30", "NOPE999", "BRK200", "BAT500", "PIP700", "PIP800" })
+                Sql("INSERT INTO dostawca_artykul (kontr_id, art_id, symbol) VALUES (@k, @a, @s) ON CONFLICT DO NOTHING", ("k", contractor), ("a", Article(code)), ("s", code));
         Article("UNMAPPED");
-        Sql("INSERT INTO online_supplier_branch (branch_id, kontr_id) VALUES (@b, @k)", ("b", Branch), ("k", InterParts));
+        Supplier(Galbevia, Enums.SupplierInterfaces.GALBEVIA, $"{{\"Address\":\"{Stub(5, "WSMotoKlient.asmx")}\",\"ClientFiks\":\"KEY-1001\",\"ClientMotonet\":\"1001\"}}", 1);
+        foreach (var contractor in new[] { InterParts, Galbevia })
+            Sql("INSERT INTO online_supplier_branch (branch_id, kontr_id) VALUES (@b, @k)", ("b", Branch), ("k", contractor));
         // SelroTro at priority 0, with the branch's own settings: its second address is the one that answers.
         Supplier(SelroTro, Enums.SupplierInterfaces.SelroTro, Settings.SelroTro(Stub(99), Stub(99)), 0);
         Sql("INSERT INTO online_supplier_branch (branch_id, kontr_id, connectionData) VALUES (@b, @k, @c)",
