@@ -12,8 +12,6 @@ namespace Stubs
 {
     abstract class DocumentsServiceStandIn : StandIn
     {
-        static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
-        static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
         static readonly XNamespace Tempuri = "http://tempuri.org/";
 
         /// <summary>What the operation names start with ("" or "Motorol").</summary>
@@ -35,12 +33,12 @@ namespace Stubs
                 Write(context, $"<html><body><h1>{GetType().Name}</h1><ul>{string.Concat(operations.Select(x => $"<li>{(x == "Version" ? "" : OperationPrefix)}{x}</li>"))}</ul></body></html>", "text/html; charset=utf-8");
                 return;
             }
-            var call = XDocument.Parse(body).Descendants(Soap + "Body").Elements().First();
+            var call = SoapCall(body);
             var args = call.Elements().ToList();
             string operation = operations.FirstOrDefault(x => (x == "Version" ? x : OperationPrefix + x) == call.Name.LocalName);
             if (operation == null)
             {
-                Fault(context, "Unknown operation " + call.Name.LocalName);
+                WriteFault(context, "Unknown operation " + call.Name.LocalName);
                 return;
             }
             object result;
@@ -52,7 +50,7 @@ namespace Stubs
                 string authError = account == null ? "Invalid login or password" : account.Blocked ? "Account blocked" : null;
                 if (authError != null && (operation == "Documents" || operation == "DocumentDetail"))
                 {
-                    Fault(context, authError);
+                    WriteFault(context, authError);
                     return;
                 }
                 switch (operation)
@@ -62,7 +60,7 @@ namespace Stubs
                         DateTime from, to;
                         if (!Date(Text(args[1], "DocumentDateFrom"), out from) || !Date(Text(args[1], "DocumentDateTo"), out to))
                         {
-                            Fault(context, "Invalid document date");
+                            WriteFault(context, "Invalid document date");
                             return;
                         }
                         result = Data.InvoicesBetween(from, to).Select(Header).ToArray();
@@ -71,7 +69,7 @@ namespace Stubs
                         var invoice = Data.Invoices.FirstOrDefault(x => x.Number == args[1].Value);
                         if (invoice == null)
                         {
-                            Fault(context, "Document not found");
+                            WriteFault(context, "Document not found");
                             return;
                         }
                         result = invoice.Lines.Select(Item).ToArray();
@@ -81,7 +79,7 @@ namespace Stubs
             }
             var response = new XElement(Tempuri + call.Name.LocalName + "Response",
                 new XElement(Tempuri + call.Name.LocalName + "Result", new XAttribute(XNamespace.Xmlns + "a", Types), result));
-            Write(context, Envelope(response).ToString(SaveOptions.DisableFormatting), "text/xml; charset=utf-8");
+            WriteSoap(context, response);
         }
 
         XElement Article(string code, string authError)
@@ -147,16 +145,6 @@ namespace Stubs
 
         static bool Date(string text, out DateTime date) =>
             DateTime.TryParseExact(text ?? "", "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
-
-        static XDocument Envelope(XElement content) =>
-            new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Soap),
-                new XAttribute(XNamespace.Xmlns + "i", Xsi), new XElement(Soap + "Body", content)));
-
-        static void Fault(HttpListenerContext context, string message)
-        {
-            var fault = new XElement(Soap + "Fault", new XElement("faultcode", "s:Client"), new XElement("faultstring", message));
-            Write(context, Envelope(fault).ToString(SaveOptions.DisableFormatting), "text/xml; charset=utf-8", 500);
-        }
     }
 
     class AJSPartsStandIn : DocumentsServiceStandIn

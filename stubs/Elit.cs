@@ -18,7 +18,6 @@ namespace Stubs
     /// </summary>
     class Elit : StandIn
     {
-        static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Ns = "http://katalog.elitpolska.pl/ws/api/1.0/";
         static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
 
@@ -29,13 +28,12 @@ namespace Stubs
 
         public override void Handle(HttpListenerContext context, string body)
         {
-            var call = XDocument.Parse(body).Root.Element(Soap + "Body").Elements().First();
+            var call = SoapCall(body);
             string Value(string name) => call.Element(name)?.Value;
             var account = Data.Account(Value("clientCode"));
             if (account == null || account.Key != Value("apiKey") || account.Blocked)
             {
-                Reply(context, new XElement(Soap + "Fault", new XElement("faultcode", "SOAP-ENV:Client"),
-                    new XElement("faultstring", "Invalid apiKey or clientCode")), 500);
+                WriteFault(context, "Invalid apiKey or clientCode");
                 return;
             }
             var indexes = call.Element("productIds")?.Elements("item").Select(x => x.Element("index")?.Value).ToList();
@@ -73,11 +71,10 @@ namespace Stubs
                             && x.Order.Element("externalNr").Value == Value("externalNr")).Select(x => x.Order));
                     break;
                 default:
-                    Reply(context, new XElement(Soap + "Fault", new XElement("faultcode", "SOAP-ENV:Client"),
-                        new XElement("faultstring", "Unknown operation " + call.Name.LocalName)), 500);
+                    WriteFault(context, "Unknown operation " + call.Name.LocalName);
                     return;
             }
-            Reply(context, new XElement(Ns + (call.Name.LocalName + "Response"), answer), 200);
+            WriteSoap(context, new XElement(Ns + (call.Name.LocalName + "Response"), answer));
         }
 
         XElement CreateOrder(Account account, XElement order)
@@ -121,12 +118,5 @@ namespace Stubs
         static string Date(DateTime value) => value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 
         static DateTime Date(string value) => DateTime.ParseExact(value, "yyyy-MM-dd", CultureInfo.InvariantCulture);
-
-        static void Reply(HttpListenerContext context, XElement content, int status)
-        {
-            var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "SOAP-ENV", Soap),
-                new XAttribute(XNamespace.Xmlns + "ns1", Ns), new XAttribute(XNamespace.Xmlns + "xsi", Xsi), new XElement(Soap + "Body", content));
-            Write(context, envelope.ToString(SaveOptions.DisableFormatting), "text/xml; charset=utf-8", status);
-        }
     }
 }

@@ -14,7 +14,6 @@ namespace Stubs
 {
     class GALBEVIA : StandIn
     {
-        static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Service = "http://parts-distributor.example/";
         static readonly XNamespace Types = "http://parts-supplier.example/";
         const string AuthorizationError = "Błąd autoryzacji użytkownika.";
@@ -24,7 +23,7 @@ namespace Stubs
 
         public override void Handle(HttpListenerContext context, string body)
         {
-            var call = XDocument.Parse(body).Root.Element(Soap + "Body").Elements().First();
+            var call = SoapCall(body);
             string operation = call.Name.LocalName;
             object result;
             switch (operation)
@@ -35,11 +34,10 @@ namespace Stubs
                 case "DajFaktura": result = DajFaktura(Child(call, "zadanie")); break;
                 case "TestWS": result = Strings(new[] { "OK", $"{Data.Articles.Count} artykułów" }); break;
                 default:
-                    Write(context, Envelope(new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"),
-                        new XElement("faultstring", $"Server did not recognize the value of HTTP Header SOAPAction: {operation}."))), "text/xml; charset=utf-8", 500);
+                    WriteFault(context, $"Server did not recognize the value of HTTP Header SOAPAction: {operation}.");
                     return;
             }
-            Write(context, Envelope(new XElement(Service + (operation + "Response"), new XElement(Service + (operation + "Result"), result))), "text/xml; charset=utf-8");
+            WriteSoap(context, new XElement(Service + (operation + "Response"), new XElement(Service + (operation + "Result"), result)));
         }
 
         /// <summary>
@@ -147,11 +145,6 @@ namespace Stubs
         {
             var account = Data.Account(motonet);
             return account != null && account.Key == fiks ? account : null;
-        }
-
-        static string Envelope(XElement content)
-        {
-            return new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", content)).ToString(SaveOptions.DisableFormatting);
         }
 
         static XElement[] Strings(IEnumerable<string> values) => values.Select(x => new XElement(Service + "string", x)).ToArray();

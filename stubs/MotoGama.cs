@@ -20,7 +20,6 @@ namespace Stubs
     /// </summary>
     class MotoGama : StandIn
     {
-        static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Ns = "http://motogamaws.integrasoftware.pl";
         // The proxy's types (TTowarInfo, TPozycjaZamowienia...) put their members in this namespace.
         static readonly XNamespace Types = "http://tempuri.org/";
@@ -29,7 +28,7 @@ namespace Stubs
 
         public override void Handle(HttpListenerContext context, string body)
         {
-            var call = XDocument.Parse(body).Root.Element(Soap + "Body").Elements().First();
+            var call = SoapCall(body);
             string Arg(string name) => (string)call.Element(Ns + name);
             string operation = call.Name.LocalName;
             object result;
@@ -40,12 +39,12 @@ namespace Stubs
                 var account = Data.LoginMd5(Arg("kodKlienta"), Arg("hasloKlienta"));
                 if (account == null || account.Key != Arg("haslo"))
                 {
-                    Fault(context, "Nieprawidłowy kod klienta lub hasło");
+                    WriteFault(context, "Nieprawidłowy kod klienta lub hasło");
                     return;
                 }
                 if (account.Blocked)
                 {
-                    Fault(context, "Konto klienta jest zablokowane");
+                    WriteFault(context, "Konto klienta jest zablokowane");
                     return;
                 }
                 switch (operation)
@@ -63,12 +62,12 @@ namespace Stubs
                         result = Order(call.Element(Ns + "listaPozycji"));
                         break;
                     default:
-                        Fault(context, $"Nieobsługiwana operacja {operation}");
+                        WriteFault(context, $"Nieobsługiwana operacja {operation}");
                         return;
                 }
             }
             var response = new XElement(Ns + (operation + "Response"), new XElement(Ns + (operation + "Result"), result));
-            Write(context, Envelope(response), "text/xml; charset=utf-8");
+            WriteSoap(context, response);
         }
 
         XElement Stock(string code, string company)
@@ -159,18 +158,6 @@ namespace Stubs
                 gzip.Write(bytes, 0, bytes.Length);
             }
             return Convert.ToBase64String(output.ToArray());
-        }
-
-        static string Envelope(XElement content)
-        {
-            var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", content));
-            return "<?xml version=\"1.0\" encoding=\"utf-8\"?>" + envelope.ToString(SaveOptions.DisableFormatting);
-        }
-
-        static void Fault(HttpListenerContext context, string message)
-        {
-            var fault = new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", message), new XElement("detail"));
-            Write(context, Envelope(fault), "text/xml; charset=utf-8", 500);
         }
     }
 }

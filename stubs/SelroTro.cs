@@ -10,7 +10,6 @@ namespace Stubs
 {
     class SelroTro : StandIn
     {
-        static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Ns = "http://selrotro.pl/";
 
         public override int[] Offsets => new[] { 6, 7 };
@@ -26,7 +25,7 @@ namespace Stubs
             }
             // Like an ASMX service, the operation is the SOAPAction header's.
             string action = (context.Request.Headers["SOAPAction"] ?? "").Trim('"');
-            var request = XDocument.Parse(body).Root.Element(Soap + "Body").Elements().First();
+            var request = SoapCall(body);
             switch (action)
             {
                 case "http://selrotro.pl/Test":
@@ -36,7 +35,7 @@ namespace Stubs
                     ZamowTowaryPB(context, request);
                     break;
                 default:
-                    Fault(context, "Server did not recognize the value of HTTP Header SOAPAction: " + action);
+                    WriteFault(context, "Server did not recognize the value of HTTP Header SOAPAction: " + action);
                     break;
             }
         }
@@ -51,7 +50,7 @@ namespace Stubs
             var account = Data.Account((string)request.Element(Ns + "nr_kontrahenta_motonet"));
             if (account == null || account.Key != (string)request.Element(Ns + "fiks"))
             {
-                Fault(context, "Nieznany kontrahent");
+                WriteFault(context, "Nieznany kontrahent");
                 return;
             }
             var lines = request.Element(Ns + "lista_nr_motonet_ilosc").Elements(Ns + "string")
@@ -76,17 +75,7 @@ namespace Stubs
 
         static void Reply(HttpListenerContext context, string operation, params XElement[] content)
         {
-            var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap),
-                new XElement(Soap + "Body", new XElement(Ns + (operation + "Response"), content)));
-            Write(context, envelope.ToString(SaveOptions.DisableFormatting), "text/xml; charset=utf-8");
-        }
-
-        static void Fault(HttpListenerContext context, string text)
-        {
-            var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap),
-                new XElement(Soap + "Body", new XElement(Soap + "Fault",
-                    new XElement("faultcode", "soap:Client"), new XElement("faultstring", text))));
-            Write(context, envelope.ToString(SaveOptions.DisableFormatting), "text/xml; charset=utf-8", 500);
+            WriteSoap(context, new XElement(Ns + (operation + "Response"), content));
         }
     }
 }

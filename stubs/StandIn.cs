@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Xml.Linq;
 using Newtonsoft.Json;
 
 namespace Stubs
@@ -20,6 +21,30 @@ namespace Stubs
         public Catalogue Data;
 
         public abstract void Handle(HttpListenerContext context, string body);
+
+        protected static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+
+        /// <summary>
+        /// The call of a SOAP request: the first element of its Body.
+        /// </summary>
+        protected static XElement SoapCall(string body)
+        {
+            return XDocument.Parse(body).Root.Element(Soap + "Body").Elements().First();
+        }
+
+        /// <summary>
+        /// Writes content in a SOAP 1.1 envelope.
+        /// </summary>
+        protected static void WriteSoap(HttpListenerContext context, XElement content, int status = 200)
+        {
+            var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", content));
+            Write(context, envelope.ToString(SaveOptions.DisableFormatting), "text/xml; charset=utf-8", status);
+        }
+
+        protected static void WriteFault(HttpListenerContext context, string message)
+        {
+            WriteSoap(context, new XElement(Soap + "Fault", new XElement("faultcode", "soap:Client"), new XElement("faultstring", message)), 500);
+        }
 
         public static void Write(HttpListenerContext context, string text, string contentType, int status = 200)
         {
