@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using Npgsql;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -50,16 +49,7 @@ namespace OnlineSuppliers.Tests
 
         public static object Execute(string sql, params (string, object)[] parameters)
         {
-            using (var connection = new NpgsqlConnection(Properties.Settings.Default.OnlineSuppliersDb))
-            {
-                connection.Open();
-                using (var command = new NpgsqlCommand(sql, connection))
-                {
-                    foreach (var (name, value) in parameters)
-                        command.Parameters.AddWithValue(name, value ?? DBNull.Value);
-                    return command.ExecuteScalar();
-                }
-            }
+            return API.ZWOnlineSupplier.Scalar(sql, parameters);
         }
 
         /// <summary>
