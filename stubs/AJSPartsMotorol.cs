@@ -1,7 +1,8 @@
 // Stand-in for the AJSParts and Motorol services (not the suppliers' services): one SOAP service
 // shape that both proxies (AJSParts.AJSPartsService, pl.motorol.ezamowienia.MotorolService) call,
 // each on its own port with its own stock. Articles with net price and per-branch amount,
-// documents of a yyyyMMdd range with their lines, an order prepared up to stock, a version.
+// documents of a yyyyMMdd range (both dates blank: the current month) with their lines, an order
+// prepared up to stock, a version.
 using System;
 using System.Globalization;
 using System.Linq;
@@ -58,7 +59,14 @@ namespace Stubs
                     case "ArticlesInformation": result = args[1].Elements().Select(x => Article(x.Value, authError)).ToArray(); break;
                     case "Documents":
                         DateTime from, to;
-                        if (!Date(Text(args[1], "DocumentDateFrom"), out from) || !Date(Text(args[1], "DocumentDateTo"), out to))
+                        string fromText = Text(args[1], "DocumentDateFrom"), toText = Text(args[1], "DocumentDateTo");
+                        if (string.IsNullOrEmpty(fromText) && string.IsNullOrEmpty(toText))
+                        {
+                            // Both dates blank: the documents of the current month.
+                            from = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+                            to = from.AddMonths(1).AddDays(-1);
+                        }
+                        else if (!Date(fromText, out from) || !Date(toText, out to))
                         {
                             WriteFault(context, "Invalid document date");
                             return;

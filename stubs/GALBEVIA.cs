@@ -84,7 +84,8 @@ namespace Stubs
 
         /// <summary>
         /// The invoice headers issued from DataOd to DataDo, from Offset, at most Limit of them; an
-        /// invoice's id is its place in the data, from 1.
+        /// invoice's id is its place in the data, from 1, and a line's PozId that id times 1000 plus
+        /// the line's number, unique across the invoices.
         /// </summary>
         XElement[] DajFaktury(XElement request)
         {
@@ -108,7 +109,7 @@ namespace Stubs
             return new[] { new XElement(Types + "Sukces", true), new XElement(Types + "Wiadomosc", ""),
                 new XElement(Types + "Naglowek", Header(invoice)),
                 new XElement(Types + "Pozycje", invoice.Lines.Select((line, i) => new XElement(Types + "FakturaPozycjaDto",
-                    new XElement(Types + "PozId", i + 1),
+                    new XElement(Types + "PozId", id * 1000 + i + 1),
                     new XElement(Types + "Prefiks", line.Code.Substring(0, Math.Min(3, line.Code.Length))),
                     new XElement(Types + "Indeks", line.Code.Substring(Math.Min(3, line.Code.Length))),
                     new XElement(Types + "Nazwa", line.Name),

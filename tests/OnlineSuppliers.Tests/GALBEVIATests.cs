@@ -85,6 +85,15 @@ namespace OnlineSuppliers.Tests
             Assert.Equal(new[] { "OIL5W30", "FLT100" }, first.invoiceItems.Select(x => x.galbeviaPrefixIndex));
             Assert.Equal((4m, 100m, 23m, "szt"), (first.invoiceItems[0].quantity, first.invoiceItems[0].priceExclTax, first.invoiceItems[0].tax, first.invoiceItems[0].unit));
             Assert.Empty(invoices[2].invoiceItems);
+
+            // Line ids are unique across the invoices; the contractor's symbol links the second line.
+            Assert.Equal(new[] { "1001", "1002" }, first.invoiceItems.Select(x => x.productId));
+            TestDb.Mapping(Contractor, TestDb.Article("GAL", "FLT100"), "1002");
+            var linked = new OnlineInvoiceService().CheckInvoiceItemsLinks(Contractor, invoices);
+            Assert.Equal(new[] { 1, 1, 0 }, linked.Select(x => x.numberOfNotLinkedItems));
+            Assert.Equal(new[] { false, false, true }, linked.Select(x => x.allItemsLinked));
+            Assert.Equal(new[] { false, true }, first.invoiceItems.Select(x => x.isLinked));
+            Assert.Equal("GALFLT100", first.invoiceItems[1].galbeviaPrefixIndex);
         }
 
         [Fact]
