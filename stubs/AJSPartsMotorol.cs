@@ -60,18 +60,16 @@ namespace Stubs
                     case "Documents":
                         DateTime from, to;
                         string fromText = Text(args[1], "DocumentDateFrom"), toText = Text(args[1], "DocumentDateTo");
+                        // Both dates blank: the documents of the current month.
                         if (string.IsNullOrEmpty(fromText) && string.IsNullOrEmpty(toText))
-                        {
-                            // Both dates blank: the documents of the current month.
-                            from = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
-                            to = from.AddMonths(1).AddDays(-1);
-                        }
+                            result = Data.InvoicesOfMonth(DateTime.Today).Select(Header).ToArray();
                         else if (!Date(fromText, out from) || !Date(toText, out to))
                         {
                             WriteFault(context, "Invalid document date");
                             return;
                         }
-                        result = Data.InvoicesBetween(from, to).Select(Header).ToArray();
+                        else
+                            result = Data.InvoicesBetween(from, to).Select(Header).ToArray();
                         break;
                     case "DocumentDetail":
                         var invoice = Data.Invoices.FirstOrDefault(x => x.Number == args[1].Value);

@@ -81,8 +81,7 @@ namespace Stubs
         /// </summary>
         System.Collections.Generic.IEnumerable<Invoice> Month(JObject request)
         {
-            var from = new DateTime(int.Parse((string)request["year"]), int.Parse((string)request["month"]), 1);
-            return Data.InvoicesBetween(from, from.AddMonths(1).AddDays(-1));
+            return Data.InvoicesOfMonth(new DateTime(int.Parse((string)request["year"]), int.Parse((string)request["month"]), 1));
         }
 
         static string Number(decimal value) => value.ToString("0.00", CultureInfo.InvariantCulture);

@@ -85,8 +85,7 @@ namespace Stubs
         /// </summary>
         string Invoices(string month, string year, string company)
         {
-            var from = FirstDay(month, year);
-            var rows = Data.InvoicesBetween(from, from.AddMonths(1).AddDays(-1)).Select(invoice => new XElement("Table",
+            var rows = Data.InvoicesOfMonth(FirstDay(month, year)).Select(invoice => new XElement("Table",
                 new XElement("NR_DOK", invoice.Number),
                 new XElement("ID_DOK", Data.Invoices.IndexOf(invoice) + 1),
                 new XElement("DAT_DOK", invoice.Date),
@@ -107,8 +106,7 @@ namespace Stubs
         /// </summary>
         string Lines(string month, string year, string id, string company)
         {
-            var from = FirstDay(month, year);
-            var invoice = Data.InvoicesBetween(from, from.AddMonths(1).AddDays(-1)).FirstOrDefault(x => (Data.Invoices.IndexOf(x) + 1).ToString() == id);
+            var invoice = Data.InvoicesOfMonth(FirstDay(month, year)).FirstOrDefault(x => (Data.Invoices.IndexOf(x) + 1).ToString() == id);
             var rows = (invoice?.Lines ?? Enumerable.Empty<InvoiceLine>()).Select(line => new XElement("Table",
                 new XElement("INDEKS", line.Code),
                 new XElement("NAZWA", line.Name),

@@ -133,6 +133,15 @@ namespace Stubs
             return Invoices.Where(x => x.Date.Date >= from.Date && x.Date.Date <= to.Date).OrderBy(x => x.Date);
         }
 
+        /// <summary>
+        /// The invoices of the month that holds the day given.
+        /// </summary>
+        public IEnumerable<Invoice> InvoicesOfMonth(DateTime day)
+        {
+            var from = new DateTime(day.Year, day.Month, 1);
+            return InvoicesBetween(from, from.AddMonths(1).AddDays(-1));
+        }
+
         public Account Account(string login)
         {
             return Accounts.FirstOrDefault(x => x.Login == login);
