@@ -27,8 +27,8 @@ namespace OnlineSuppliers.Domain
                 {
                     var galbeviaPrefixIndex = svDostawaDb.ZwrocArtykulNaPodstawieSymbolu(contractorId, invoiceItem.productId);
                     // Splits productId into its first three characters and the rest; a productId
-                    // shorter than three characters makes Substring throw.
-                    var productArticleId = svArtykulDb.ZwrocArtId(invoiceItem.productId.Substring(0, 3), invoiceItem.productId.Substring(3, invoiceItem.productId.Length - 3));
+                    // shorter than three characters names no catalogue article.
+                    var productArticleId = invoiceItem.productId.Length < 3 ? 0 : svArtykulDb.ZwrocArtId(invoiceItem.productId.Substring(0, 3), invoiceItem.productId.Substring(3, invoiceItem.productId.Length - 3));
 
                     // The contractor's own symbol mapping takes precedence; the catalogue lookup
                     // by productId is used only when it returns nothing.

@@ -18,6 +18,7 @@ namespace OnlineSuppliers.Tests
         public void InvoiceLinesAreLinkedByTheContractorsSymbolThenByTheCatalogue()
         {
             TestDb.Mapping(Contractor, TestDb.Article("DOM", "MAPPED"), "SUP-77");
+            TestDb.Mapping(Contractor, TestDb.Article("DOM", "SHORT"), "77");
             TestDb.Article("DOM", "CAT1");
             var invoice = new OnlineInvoice()
             {
@@ -25,7 +26,8 @@ namespace OnlineSuppliers.Tests
                 {
                     new OnlineInvoiceItem() { productId = "SUP-77" },
                     new OnlineInvoiceItem() { productId = "DOMCAT1" },
-                    new OnlineInvoiceItem() { productId = "NONE42" }
+                    new OnlineInvoiceItem() { productId = "NONE42" },
+                    new OnlineInvoiceItem() { productId = "77" }
                 }
             };
 
@@ -34,6 +36,7 @@ namespace OnlineSuppliers.Tests
             Assert.Equal("DOMMAPPED", result.invoiceItems[0].galbeviaPrefixIndex);
             Assert.Equal("DOMCAT1", result.invoiceItems[1].galbeviaPrefixIndex);
             Assert.False(result.invoiceItems[2].isLinked);
+            Assert.Equal("DOMSHORT", result.invoiceItems[3].galbeviaPrefixIndex);
             Assert.False(result.allItemsLinked);
             Assert.Equal(1, result.numberOfNotLinkedItems);
 
