@@ -13,8 +13,9 @@ namespace Stubs
     /// Every call carries apiKey (an account's Key) and clientCode (its Login); a wrong pair or a
     /// blocked account gets a SOAP fault. Products are asked for by index (the article code); an
     /// article's id is its place in the catalogue. An invoice's nr is its number without the
-    /// document type ("2026/11/001"), its fullNr the whole number. An order takes what stock has
-    /// and keeps the taken positions under a new external number for getInternalOrders.
+    /// document type ("2026/11/001"), its fullNr the whole number. An order names its client by
+    /// clientNr (the Login), takes what stock has and keeps its positions under a new external
+    /// number for getInternalOrders; a position with no stock comes back with an error text.
     /// </summary>
     class Elit : StandIn
     {
@@ -63,6 +64,11 @@ namespace Stubs
                         new XElement("priceNetto", Number(x.Price)), new XElement("vatRate", Number(x.Vat)))));
                     break;
                 case "createOrder":
+                    if (call.Element("order")?.Element("clientNr")?.Value != account.Login)
+                    {
+                        WriteFault(context, "Invalid clientNr");
+                        return;
+                    }
                     answer = CreateOrder(account, call.Element("order"));
                     break;
                 case "getInternalOrders":
@@ -86,7 +92,11 @@ namespace Stubs
                 string index = position.Element("productId").Element("index").Value;
                 decimal taken = Data.Take(index, int.Parse(position.Element("count").Value));
                 if (taken == 0)
+                {
+                    positions.Add(new XElement("item", ProductId(index), new XElement("count", 0),
+                        new XElement("error", 1), new XElement("errorMessage", "Brak towaru")));
                     continue;
+                }
                 var article = Data.Find(index);
                 net += taken * article.Price;
                 gross += Math.Round(taken * article.Price * (100 + article.Vat) / 100, 2);

@@ -101,7 +101,7 @@ namespace OnlineSuppliers.Tests
             Assert.Equal("Proszę uzupełnić wszystkie daty!", Validate("20261101", "").resultText);
             Assert.Equal("Maksymalny zakres u tego dostawcy wynosi 60 dni!", Validate("20261101", "20270101").resultText);
             Assert.Equal("Data końcowa nie może być większa od daty początkowej!", Validate("20261102", "20261101").resultText);
-            Assert.Throws<FormatException>(() => Validate("2026-11-01", "20261130"));
+            Assert.Equal("Proszę podać daty w formacie yyyyMMdd!", Validate("2026-11-01", "20261130").resultText);
         }
 
         [Theory]
@@ -123,6 +123,9 @@ namespace OnlineSuppliers.Tests
             Assert.Equal(new[] { "FV/2026/12/001" }, _service.GetSupplierInvoices(Contractor(supplier), Dates(supplier, "20261201", "20261231")).Select(x => x.number));
             // The document list and one detail call per kept invoice, each with its response.
             Assert.Equal(4 + 2, TestDb.LoggedSince(logId, supplier));
+            // The password's hash is masked in every logged request.
+            Assert.Equal(0L, TestDb.Execute("SELECT count(*) FROM online_supplier_log WHERE log_id > @id AND request LIKE @p",
+                ("id", logId), ("p", "%" + Helpers.MD5.Hash("secret") + "%")));
         }
 
         [Theory]
@@ -134,7 +137,10 @@ namespace OnlineSuppliers.Tests
             int cut = Setup(supplier, "CHN400");
             int unmapped = TestDb.Article(Prefix(supplier), "NOMAP");
 
+            int logId = TestDb.LastLogId();
             var order = Order(supplier, (full, 2), (cut, 10), (unmapped, 1));
+            // The two mapped lines' stock and the order: the unmapped line asks nothing.
+            Assert.Equal(3, TestDb.LoggedSince(logId, supplier));
 
             var results = order.OrderItemsResult.ToDictionary(x => x.ProductId);
             Assert.Equal(2, results[full].QuantityBuyed);

@@ -76,7 +76,8 @@ namespace OnlineSuppliers.Tests
             Assert.All(form.Fields, x => Assert.Equal("yyyy-MM-dd", x.Format));
 
             Assert.True(_service.ValidateInvoicesRequestMessage(Contractor, Dates("2026-11-18", "2026-11-20")).isSuccessful);
-            Assert.True(_service.ValidateInvoicesRequestMessage(Contractor, Dates("2026-11-20", "2026-11-01")).isSuccessful);
+            Assert.Equal("Data końcowa nie może być większa od daty początkowej!", _service.ValidateInvoicesRequestMessage(Contractor, Dates("2026-11-20", "2026-11-01")).resultText);
+            Assert.Equal("Proszę podać daty w formacie yyyy-MM-dd!", _service.ValidateInvoicesRequestMessage(Contractor, Dates("18.11.2026", "2026-11-20")).resultText);
             var tooLong = _service.ValidateInvoicesRequestMessage(Contractor, Dates("2026-11-18", "2026-11-21"));
             Assert.False(tooLong.isSuccessful);
             Assert.Contains("2 dni", tooLong.resultText);
@@ -107,11 +108,13 @@ namespace OnlineSuppliers.Tests
         [Fact]
         public void AnOrderIsFilledInFullAndCutByStock()
         {
-            int lamp = Mapped(Contractor, "LMP", "LMP600"), chain = Mapped(Contractor, "CHN", "CHN400");
-            var order = _service.SendOrder(Contractor, Order((lamp, 2), (chain, 50)));
+            int lamp = Mapped(Contractor, "LMP", "LMP600"), chain = Mapped(Contractor, "CHN", "CHN400"), spark = Mapped(Contractor, "SPK", "SPK300");
+            // The order names the client by its number; the spark plug, out of stock, comes back with an error text.
+            var order = _service.SendOrder(Contractor, Order((lamp, 2), (chain, 50), (spark, 1)));
 
             Assert.Equal(2, order.OrderItemsResult.Single(x => x.ProductId == lamp).QuantityBuyed);
             Assert.InRange(order.OrderItemsResult.Where(x => x.ProductId == chain).Sum(x => x.QuantityBuyed), 0, 4);
+            Assert.Equal(0, order.OrderItemsResult.Where(x => x.ProductId == spark).Sum(x => x.QuantityBuyed));
             Assert.All(order.OrderItemsResult, x => Assert.Equal(Contractor, x.ContractorId));
         }
 

@@ -77,6 +77,7 @@ namespace OnlineSuppliers.Tests
             Assert.False(_service.ValidateInvoicesRequestMessage(InterParts, Form(_service, InterParts, "01.11.2026", "01.01.2027")).isSuccessful);
             Assert.False(_service.ValidateInvoicesRequestMessage(InterParts, Form(_service, InterParts, "02.11.2026", "01.11.2026")).isSuccessful);
             Assert.False(_service.ValidateInvoicesRequestMessage(InterParts, Form(_service, InterParts, "", "01.11.2026")).isSuccessful);
+            Assert.Equal("Proszę podać daty w formacie dd.MM.yyyy!", _service.ValidateInvoicesRequestMessage(InterParts, Form(_service, InterParts, "2026-11-01", "01.11.2026")).resultText);
         }
 
         [Fact]
@@ -98,9 +99,14 @@ namespace OnlineSuppliers.Tests
         [Fact]
         public void OrderWithinStockIsFilledInFull()
         {
-            var result = _service.SendOrder(InterParts, Order("BRK200", 2)).OrderItemsResult.Single();
+            var order = Order("BRK200", 2);
+            order.OrderItems.Add(new OnlineOrderItem() { ProductId = Article("UNMAPPED"), QuantityOrdered = 1 });
+            int logId = TestDb.LastLogId();
+            var result = _service.SendOrder(InterParts, order).OrderItemsResult.Single();
 
             Assert.Equal((2m, 80m, 98.4m, InterParts, "FALBRK200"), (result.QuantityBuyed, result.PriceExclTax, result.PriceInclTax, result.ContractorId, result.MotonetNumber));
+            // Login, the mapped line's stock, the order and its close: the unmapped line asks nothing.
+            Assert.Equal(4, TestDb.LoggedSince(logId, Enums.SupplierInterfaces.InterParts));
         }
 
         [Fact]
@@ -109,6 +115,31 @@ namespace OnlineSuppliers.Tests
             var bought = _service.SendOrder(AutoPartner, Order("BAT500", 5)).OrderItemsResult.Sum(x => x.QuantityBuyed);
 
             Assert.InRange(bought, 1, 2);
+        }
+
+        /// <summary>
+        /// The service's replies by the reply type asked for.
+        /// </summary>
+        class Replies : SupplierCommunication.Falcon.ICommunicationFalcon
+        {
+            public TOutput SendRequest<TOutput>(string address, object obj) => JObject.Parse(new JObject
+            {
+                ["GetProductsInfoResponse"] = "{productInfoList: {productInfo: [{stockInfoList: {stockInfo: [{warehouseId: '1', quantityShow: '5'}]}}]}}",
+                ["DoOrderProductsResponse"] = "{orderInfo: {id: '7'}, productOrderInfoList: {productOrderInfo: [{reference: 'BRK200', quantityBlocked: 2}]}}",
+                ["DoLoginResponse"] = "{}",
+                ["DoOrderCloseResponse"] = "{code: 'ORDER', msg: 'Zamówienie nie zostało zamknięte'}",
+            }.Value<string>(typeof(TOutput).Name)).ToObject<TOutput>();
+        }
+
+        [Fact]
+        public void AnOrderTheServiceDoesNotCloseIsAProviderErrorWithNoResults()
+        {
+            TestDb.Mapping(0, Article("BRK200"), "BRK200");
+            var order = Order("BRK200", 2);
+            var supplier = new SupplierImplementation.SupplierFalcon(new Replies()) { SessionID = "open", WarehouseId = "1" };
+
+            Assert.Throws<SupplierCommunication.Falcon.ProviderException>(() => supplier.SendOrder(order));
+            Assert.Empty(order.OrderItemsResult);
         }
 
         [Fact]

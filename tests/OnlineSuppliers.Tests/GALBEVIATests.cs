@@ -67,6 +67,8 @@ namespace OnlineSuppliers.Tests
             var invalid = _service.ValidateInvoicesRequestMessage(Contractor, form);
             Assert.False(invalid.isSuccessful);
             Assert.Equal("Proszę uzupełnić wszystkie daty!", invalid.resultText);
+            form.Fields[1].Value = "30.11.2026";
+            Assert.Equal("Proszę podać daty w formacie yyyy-MM-dd!", _service.ValidateInvoicesRequestMessage(Contractor, form).resultText);
         }
 
         [Fact]
@@ -110,6 +112,17 @@ namespace OnlineSuppliers.Tests
             Assert.Equal(2, result[0].QuantityBuyed);
             Assert.InRange(result[1].QuantityBuyed, 0, 4);
             Assert.All(result, x => Assert.Equal(Contractor, x.ContractorId));
+
+            // A line filled before is not sent, one part filled asks for the rest, under its mapped code.
+            var next = new OnlineOrder() { MPOrderGuid = Guid.NewGuid() };
+            int oil = Mapped("OIL5W30"), lamp = TestDb.Article("GAL", "H4");
+            TestDb.Mapping(Contractor, lamp, "LMP600");
+            next.OrderItems.Add(new OnlineOrderItem() { ProductId = oil, MotonetNumber = "OIL5W30", QuantityOrdered = 1 });
+            next.OrderItems.Add(new OnlineOrderItem() { ProductId = lamp, MotonetNumber = "H4", QuantityOrdered = 3 });
+            next.OrderItemsResult.Add(new OnlineOrderItemResult() { ProductId = oil, QuantityBuyed = 1 });
+            next.OrderItemsResult.Add(new OnlineOrderItemResult() { ProductId = lamp, QuantityBuyed = 1 });
+
+            Assert.Equal(new[] { (lamp, 2m) }, _service.SendOrder(Contractor, next).OrderItemsResult.Skip(2).Select(x => (x.ProductId, x.QuantityBuyed)));
         }
 
         [Fact]

@@ -70,11 +70,18 @@ namespace OnlineSuppliers.Tests
             Assert.Empty(order.OrderItemsResult);
         }
 
+        class Answer : SupplierCommunication.SelroTro.ICommunicationSelroTro
+        {
+            public string[] SendOrder(string fiks, string motonet, string[] rows, string redirected, out bool pending) => throw new NotSupportedException();
+            public string Test(string test) => "błąd";
+        }
+
         [Fact]
         public void TheConnectionTestFallsBackToWS2AndFailsWhenNeitherAnswers()
         {
             var service = new OnlineSupplierService();
             Assert.True(service.TestConnection((int)SelroTro, Stands).isSuccessful);
+            Assert.False(new SupplierImplementation.SupplierSelroTro(new Answer()).TestConnection().isSuccessful);
             Assert.True(service.TestConnection((int)SelroTro, Settings(TestDb.ClosedPort(), TestDb.Stub(7, https: true))).isSuccessful);
 
             int errorId = TestDb.LastErrorId();

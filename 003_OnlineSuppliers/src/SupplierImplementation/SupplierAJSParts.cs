@@ -147,15 +147,20 @@ namespace OnlineSuppliers.SupplierImplementation
             string dateFrom = invoiceRequestMessageObj.Fields.Where(df => df.Name == "dateFrom").FirstOrDefault()?.Value;
             string dateTo = invoiceRequestMessageObj.Fields.Where(df => df.Name == "dateTo").FirstOrDefault()?.Value;
 
-            // ParseExact runs before any check, so a value not in yyyyMMdd form throws a
-            // FormatException instead of returning a failed result.
-            DateTime startDate = String.IsNullOrEmpty(dateFrom) ? DateTime.MinValue : DateTime.ParseExact(dateFrom, "yyyyMMdd", CultureInfo.InvariantCulture);
-            DateTime endDate = String.IsNullOrEmpty(dateTo) ? DateTime.MinValue : DateTime.ParseExact(dateTo, "yyyyMMdd", CultureInfo.InvariantCulture);
+            // Both values are parsed before any check; one not in yyyyMMdd form gives a failed
+            // result below.
+            bool validDates = DateTime.TryParseExact(dateFrom, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime startDate)
+                & DateTime.TryParseExact(dateTo, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime endDate);
 
             if(String.IsNullOrEmpty(dateFrom) || String.IsNullOrEmpty(dateTo))
             {
                 result.isSuccessful = false;
                 result.resultText = "Proszę uzupełnić wszystkie daty!";
+            }
+            else if (!validDates)
+            {
+                result.isSuccessful = false;
+                result.resultText = "Proszę podać daty w formacie yyyyMMdd!";
             }
             else if((endDate - startDate).TotalDays > 60)
             {
@@ -288,8 +293,8 @@ namespace OnlineSuppliers.SupplierImplementation
                 string itemNumber = db.GetSupplierArticleId(_contractorId, onlineOrderItem.ProductId);
                 decimal quantityLeftToOrder = onlineOrder.GetQuantityLeftToOrder(onlineOrderItem.ProductId);
 
-                // This is one stock query per order item, made before the order is sent.
-                decimal supplierQuantity = _amountClassificator.GetAvailableAmount(GetArticleState(itemNumber).quantity);
+                // This is one stock query per mapped order item, made before the order is sent.
+                decimal supplierQuantity = itemNumber == null ? 0 : _amountClassificator.GetAvailableAmount(GetArticleState(itemNumber).quantity);
 
                 // The quantity is the smaller of stock and what is left. For example, stock 4 and
                 // 10 left gives 4.

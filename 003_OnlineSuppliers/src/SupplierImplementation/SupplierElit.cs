@@ -204,18 +204,25 @@ namespace OnlineSuppliers.SupplierImplementation
                 result.isSuccessful = false;
                 result.resultText = "Proszę uzupełnić wszystkie daty!";
             }
+            else if (!DateTime.TryParseExact(requestFieldFrom.Value, requestFieldFrom.Format, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime dateFrom)
+                || !DateTime.TryParseExact(requestFieldTo.Value, requestFieldTo.Format, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime dateTo))
+            {
+                result.isSuccessful = false;
+                result.resultText = $"Proszę podać daty w formacie {requestFieldFrom.Format}!";
+            }
             else
             {
-                DateTime dateFrom = DateTime.ParseExact(requestFieldFrom.Value, requestFieldFrom.Format, CultureInfo.InvariantCulture);
-                DateTime dateTo = DateTime.ParseExact(requestFieldTo.Value, requestFieldTo.Format, CultureInfo.InvariantCulture);
-
                 // A span above two days is rejected. For example, 2024-01-01 to 2024-01-03 gives
-                // exactly 2 and passes, while a date to before the date from gives a negative span
-                // and also passes.
+                // exactly 2 and passes, while a date to before the date from is rejected below.
                 if ((dateTo - dateFrom).TotalDays > 2)
                 {
                     result.isSuccessful = false;
                     result.resultText = "Podany zakres obejmuje ponad 2 dni! Proszę poprawić daty.";
+                }
+                else if ((dateTo - dateFrom).TotalDays < 0)
+                {
+                    result.isSuccessful = false;
+                    result.resultText = "Data końcowa nie może być większa od daty początkowej!";
                 }
                 else
                 {
@@ -230,8 +237,7 @@ namespace OnlineSuppliers.SupplierImplementation
         {
             var newOrder = new Order();
             newOrder.Description = "";
-            // The client key, not the client number, fills the order's client field here.
-            newOrder.ClientNr = _clientKey ?? string.Empty;
+            newOrder.ClientNr = _clientNumber ?? string.Empty;
             newOrder.Transport = _orderTransport;
             newOrder.Type = "FV";
             newOrder.Positions = new List<OrderPosition>();

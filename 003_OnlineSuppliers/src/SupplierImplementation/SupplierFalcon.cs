@@ -196,7 +196,7 @@ namespace OnlineSuppliers.SupplierImplementation
                 // Decimal points are turned into commas, e.g. "12.50" becomes "12,50", for the
                 // comma-decimal format used downstream.
                 res.priceRetail = article.PriceCatExclTax?.Replace(".", ",");
-                res.price = stockInfo?.PriceExclTax.Replace(".", ",");
+                res.price = stockInfo?.PriceExclTax?.Replace(".", ",");
                 res.quantity = stockInfo?.QuantityShow;
 
                 return res;
@@ -314,8 +314,13 @@ namespace OnlineSuppliers.SupplierImplementation
                 return result;
             }
 
-            var dateFormDateTime = DateTime.ParseExact(dateFrom.Value, dateFrom.Format, CultureInfo.InvariantCulture);
-            var dateToDateTime = DateTime.ParseExact(dateTo.Value, dateTo.Format, CultureInfo.InvariantCulture);
+            if (!DateTime.TryParseExact(dateFrom.Value, dateFrom.Format, CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateFormDateTime)
+                || !DateTime.TryParseExact(dateTo.Value, dateTo.Format, CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateToDateTime))
+            {
+                result.isSuccessful = false;
+                result.resultText = $"Proszę podać daty w formacie {dateFrom.Format}!";
+                return result;
+            }
 
             // The range is inclusive of the limit: exactly 60 days passes and 61 fails. A start
             // date after the end date gives a negative span and is rejected below.
@@ -351,9 +356,9 @@ namespace OnlineSuppliers.SupplierImplementation
                 var supplierProductId = orderDB.GetSupplierArticleId(_contractorId, orderItem.ProductId);
                 // 2. Ilość do zamówienia
                 var amount = onlineOrder.GetQuantityLeftToOrder(orderItem.ProductId);
-                // Stock is read through a live GetArticleState call for each order line, so an
-                // order of N items costs N extra product-info requests before the order is placed.
-                var availableAmount = this._amountClassificator.GetAvailableAmount(GetArticleState(supplierProductId).quantity);
+                // Stock is read through a live GetArticleState call for each mapped order line, so
+                // an order of N items costs N extra product-info requests before the order is placed.
+                var availableAmount = supplierProductId == null ? 0 : this._amountClassificator.GetAvailableAmount(GetArticleState(supplierProductId).quantity);
                 // Orders the smaller of what is still needed and what the classificator reports as
                 // available, e.g. 5 needed with 3 available gives 3, and 2 needed with 10
                 // available gives 2.
@@ -380,6 +385,7 @@ namespace OnlineSuppliers.SupplierImplementation
             }
 
             var doOrderProductsResposne = Send<DoOrderProducts, DoOrderProductsResponse>(doOrderProducts);
+            HandleErroCode(doOrderProductsResposne.code);
 
             // An order is placed in two steps: DoOrderProducts opens it and returns its id, and
             // DoOrderClose finalizes it under that id.
@@ -390,6 +396,7 @@ namespace OnlineSuppliers.SupplierImplementation
             };
 
             var doOrderCloseResponse = Send<DoOrderClose, DoOrderCloseResponse>(doOrderClose);
+            HandleErroCode(doOrderCloseResponse.code);
 
             // Results are matched back to order items by supplier reference. SingleOrDefault
             // throws if the service returns the same reference twice.

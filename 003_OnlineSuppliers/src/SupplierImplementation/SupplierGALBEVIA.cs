@@ -258,9 +258,8 @@ namespace OnlineSuppliers.SupplierImplementation
             {
                 OnlineInvoiceItem onlineItem = new OnlineInvoiceItem();
 
-                // Removes the percent sign so that, for example, "23%" parses as 23. decimal.Parse
-                // uses the current culture, so a value such as "8.5" depends on the machine's
-                // settings.
+                // Removes the percent sign so that, for example, "23%" parses as 23. A value such
+                // as "8.5" is read with a decimal point whatever the machine's culture.
                 var convertedTax = galbeviaItem.StawkaVat.Replace("%", "");
 
                 onlineItem.productId = galbeviaItem.PozId.ToString();
@@ -268,7 +267,7 @@ namespace OnlineSuppliers.SupplierImplementation
                 onlineItem.galbeviaPrefixIndex = galbeviaItem.Prefiks + galbeviaItem.Indeks;
                 onlineItem.productName = galbeviaItem.Nazwa;
                 onlineItem.priceExclTax = galbeviaItem.KwotaNetto; 
-                onlineItem.tax = decimal.Parse(convertedTax);
+                onlineItem.tax = decimal.Parse(convertedTax, CultureInfo.InvariantCulture);
                 onlineItem.quantity = galbeviaItem.Ilosc;
                 onlineItem.unit = galbeviaItem.JednostkaMiary;
                 items.Add(onlineItem);
@@ -318,12 +317,16 @@ namespace OnlineSuppliers.SupplierImplementation
                 result.isSuccessful = false;
                 result.resultText = "Proszę uzupełnić wszystkie daty!";
             }
+            // These dates are parsed only so that a badly formatted date fails here, before
+            // GetInvoices runs. The parsed values are not used.
+            else if (!DateTime.TryParseExact(rawGalbeviaDateFrom.Value, rawGalbeviaDateFrom.Format, CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateFrom)
+                || !DateTime.TryParseExact(rawGalbeviaDateTo.Value, rawGalbeviaDateTo.Format, CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateTo))
+            {
+                result.isSuccessful = false;
+                result.resultText = $"Proszę podać daty w formacie {rawGalbeviaDateFrom.Format}!";
+            }
             else
             {
-                // These dates are parsed only so that a badly formatted date throws here, before
-                // GetInvoices runs. The parsed values are not used.
-                var dateFrom = DateTime.ParseExact(rawGalbeviaDateFrom.Value, rawGalbeviaDateFrom.Format, CultureInfo.InvariantCulture);
-                var dateTo = DateTime.ParseExact(rawGalbeviaDateTo.Value, rawGalbeviaDateTo.Format, CultureInfo.InvariantCulture);
                 result.isSuccessful = true;
             }
 
@@ -390,24 +393,24 @@ namespace OnlineSuppliers.SupplierImplementation
 
         public OnlineOrder SendOrder(OnlineOrder onlineOrder, Structures.Interfaces.ISupplierArticleDbConfiguration supplierArticle = null)
         {
-            //create list of articles codes to order
+            //create list of articles codes to order, and the items they are for
             var articles = new List<string>();
+            var orderedItems = new List<OnlineOrderItem>();
 
             ZWOnlineArticlesDB db = new ZWOnlineArticlesDB();
 
             foreach (var item in onlineOrder.OrderItems)
             {
-                // The code found here is only used to filter items, while the row itself is built
-                // from item.MotonetNumber.
                 var code = db.GetSupplierArticleId(_contractorId, item.ProductId);
                 var quantity = (double)onlineOrder.GetQuantityLeftToOrder(item.ProductId);
                 //jak nie byl zdefiniowny to wstaw kod z GALBEVIA
                 code = code == null ? item.MotonetNumber : code;
-                // Items with nothing left to order are skipped, so row positions in the request
-                // can drift away from the OrderItems indexes.
+                // Items with nothing left to order are skipped; orderedItems keeps the item of each
+                // row sent.
                 if (quantity > 0 && code != null)
                 {
-                    articles.Add(GenerateArticleRow(item));
+                    articles.Add(GenerateArticleRow(code, quantity.ToString()));
+                    orderedItems.Add(item);
                 }
             }
             if (articles.Count == 0)
@@ -419,17 +422,17 @@ namespace OnlineSuppliers.SupplierImplementation
 
             if (CheckAuthorizationError(result))
             {
-               
-                return onlineOrder;
+                throw new ProviderException(result[0]);
             }
 
             if (CheckClienIsBlocked(result)) 
             {   
+                onlineOrder.MPErrorBlocked = $"Blokada {result[0].Split('|')[0]}";
                 return onlineOrder;
             }
             
-            // Each response row is matched to OrderItems by index, which assumes the service
-            // returns one row per item in the same order.
+            // Each response row is matched to the item of the row sent at its index, which assumes
+            // the service returns one row per row sent in the same order.
             for (int i = 0; i < result.Length; i++ )
             {
                 if (String.IsNullOrEmpty(result[i]))
@@ -443,7 +446,7 @@ namespace OnlineSuppliers.SupplierImplementation
 
                 
                 OnlineOrderItemResult itemResult = new OnlineOrderItemResult();
-                var item = onlineOrder.OrderItems[i];
+                var item = orderedItems[i];
                 // The quantity bought is the sum of the fourth, fifth and sixth fields, for
                 // example 2 + 1 + 0 = 3.
                 itemResult.QuantityBuyed = decimal.Parse(parts[3]) + decimal.Parse(parts[4]) + decimal.Parse(parts[5]) ;

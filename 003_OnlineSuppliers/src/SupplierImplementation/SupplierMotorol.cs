@@ -133,16 +133,20 @@ namespace OnlineSuppliers.SupplierImplementation
             var result = new OnlineSupplierActionResult();
             var dateFromString = invoiceRequestMessageObj.Fields.Where(df => df.Name == "dateFrom").FirstOrDefault()?.Value;
             var dateToString = invoiceRequestMessageObj.Fields.Where(df => df.Name == "dateTo").FirstOrDefault()?.Value;
-            // ParseExact throws FormatException on text that is not yyyyMMdd, before any message
-            // is set. Empty values fall back to MinValue only so the empty check below can report
-            // them.
-            var dateFrom = string.IsNullOrEmpty(dateFromString) ? DateTime.MinValue : DateTime.ParseExact(dateFromString, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
-            var dateTo = string.IsNullOrEmpty(dateToString) ? DateTime.MinValue : DateTime.ParseExact(dateToString, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
+            // Text that is not yyyyMMdd gives a failed result below; empty values are reported by
+            // the empty check first.
+            var validDates = DateTime.TryParseExact(dateFromString, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var dateFrom)
+                & DateTime.TryParseExact(dateToString, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out var dateTo);
 
             if (string.IsNullOrEmpty(dateFromString) || string.IsNullOrEmpty(dateToString))
             {
                 result.isSuccessful = false;
                 result.resultText = "Proszę uzupełnić wszystkie daty!";
+            }
+            else if (!validDates)
+            {
+                result.isSuccessful = false;
+                result.resultText = "Proszę podać daty w formacie yyyyMMdd!";
             }
             else if ((dateTo - dateFrom).TotalDays > 60)
             {

@@ -140,10 +140,14 @@ namespace OnlineSuppliers.SupplierImplementation
                         orderItemResult.ReplacerIndeks = responseOrderItemElements[7];
                         orderItemResult.ReplacerName = responseOrderItemElements[8];
                         // The replacement is looked up among the order items by its own Motonet
-                        // number. Its product id is then reloaded from the article database.
+                        // number; when it is there, its product id is reloaded from the article
+                        // database.
                         var replacer = order.OrderItems.Where(it => it.MotonetNumber == orderItemResult.ReplacerMotonetNumber).FirstOrDefault();
-                        replacer.MotonetNumber = responseOrderItemElements[5];
-                        replacer.ProductId = zwArticleDBApi.GetGALBEVIAArticleId(replacer.MotonetNumber);
+                        if (replacer != null)
+                        {
+                            replacer.MotonetNumber = responseOrderItemElements[5];
+                            replacer.ProductId = zwArticleDBApi.GetGALBEVIAArticleId(replacer.MotonetNumber);
+                        }
                     }
                     order.OrderItemsResult.Add(orderItemResult);
                 }
@@ -159,9 +163,8 @@ namespace OnlineSuppliers.SupplierImplementation
             // Only WS1 is tested; WS2 is not checked here.
             var requestResult = _communication.Test(_ws1);
             var result = new OnlineSupplierActionResult();
-            // Success is set before the reply is compared, so the result is successful whatever
-            // text comes back, unless Test throws.
-            result.isSuccessful = true;
+            // Only the expected reply counts as success.
+            result.isSuccessful = false;
             if (requestResult == "test")
             {
                 result.isSuccessful = true;

@@ -6,10 +6,12 @@ using OnlineSuppliers.AJSParts;
 namespace OnlineSuppliers.SupplierCommunication.AJSParts
 {
     /// <summary>
-    /// AJSParts ASMX wrapper. Each service call logs its request and response under supplier code 5.
+    /// AJSParts ASMX wrapper. Each service call logs its request and response under supplier code 5,
+    /// with the password replaced by a fixed mask in the request log.
     /// </summary>
     public class CommunicationAJSParts : ICommunicationAJSParts
     {
+        private const string MaskedSecret = "***";
         private string _address { get; set; }
         private AJSPartsService serviceClient;
         private LoggerHandler _messageLogger;
@@ -23,7 +25,7 @@ namespace OnlineSuppliers.SupplierCommunication.AJSParts
 
         public Article[] GetArticle(AuthData authData, List<string> articleList)
         {
-            int requestId = _messageLogger.LogRequest(1, 5, new { authData, articleList });
+            int requestId = _messageLogger.LogRequest(1, 5, new { authData = new { authData.Login, Password = MaskedSecret }, articleList });
             Article[] result = serviceClient.ArticlesInformation(authData, articleList.ToArray());
             _messageLogger.LogResponse(requestId, result);
             return result;
@@ -31,7 +33,7 @@ namespace OnlineSuppliers.SupplierCommunication.AJSParts
 
         public DocumentHeader[] GetInvoice(AuthData authData, DocumentRequestFilter documentRequestFilter)
         {
-            int requestId = _messageLogger.LogRequest(2, 5, new { authData, documentRequestFilter });
+            int requestId = _messageLogger.LogRequest(2, 5, new { authData = new { authData.Login, Password = MaskedSecret }, documentRequestFilter });
             DocumentHeader[] result = serviceClient.Documents(authData, documentRequestFilter);
             _messageLogger.LogResponse(requestId, result);
             return result;
@@ -39,7 +41,7 @@ namespace OnlineSuppliers.SupplierCommunication.AJSParts
 
         public DocumentItem[] GetInvoiceItems(AuthData authData, string documentId)
         {
-            int requestId = _messageLogger.LogRequest(2, 5, new { authData, documentId });
+            int requestId = _messageLogger.LogRequest(2, 5, new { authData = new { authData.Login, Password = MaskedSecret }, documentId });
             DocumentItem[] result = serviceClient.DocumentDetail(authData, documentId);
             _messageLogger.LogResponse(requestId, result);
             return result;
@@ -47,7 +49,7 @@ namespace OnlineSuppliers.SupplierCommunication.AJSParts
 
         public OrderedArticle[] SendOrder(AuthData authData, OrderInput orderInput)
         {
-            int requestId = _messageLogger.LogRequest(3, 5, new { authData, orderInput });
+            int requestId = _messageLogger.LogRequest(3, 5, new { authData = new { authData.Login, Password = MaskedSecret }, orderInput });
             OrderedArticle[] result = serviceClient.OrderItem(authData, orderInput);
             _messageLogger.LogResponse(requestId, result);
             return result;

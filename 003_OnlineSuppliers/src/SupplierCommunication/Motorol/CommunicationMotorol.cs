@@ -4,10 +4,12 @@ using OnlineSuppliers.pl.motorol.ezamowienia;
 namespace OnlineSuppliers.SupplierCommunication.Motorol
 {
     /// <summary>
-    /// Motorol ASMX wrapper. Each call logs its request and response under supplier code 7.
+    /// Motorol ASMX wrapper. Each call logs its request and response under supplier code 7, with
+    /// the password replaced by a fixed mask in the request log.
     /// </summary>
     public class CommunicationMotorol : ICommunicationMotorol
     {
+        private const string MaskedSecret = "***";
 
         private string _address { get; set; }
 
@@ -36,7 +38,7 @@ namespace OnlineSuppliers.SupplierCommunication.Motorol
         {
 
             // Anonymous object gives the log readable property names.
-            int _requestID = _messageLogger.LogRequest(1, 7, new { motoAuthData, articleList });
+            int _requestID = _messageLogger.LogRequest(1, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, articleList });
 
             var result = serviceClient.MotorolArticlesInformation(motoAuthData, articleList);
             _messageLogger.LogResponse(_requestID, result);
@@ -47,7 +49,7 @@ namespace OnlineSuppliers.SupplierCommunication.Motorol
         public MotoDocumentItem[] MotorolDocumentDetail(MotoAuthData motoAuthData, string documentId)
         {
 
-            int _requestID = _messageLogger.LogRequest(2, 7, new { motoAuthData, documentId });
+            int _requestID = _messageLogger.LogRequest(2, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, documentId });
 
             var result = serviceClient.MotorolDocumentDetail(motoAuthData, documentId);
             _messageLogger.LogResponse(_requestID, result);
@@ -57,7 +59,7 @@ namespace OnlineSuppliers.SupplierCommunication.Motorol
         public MotoDocumentHeader[] MotorolDocuments(MotoAuthData motoAuthData, MotoDocumentsInput documentHeaderInput)
         {
 
-            int _requestID = _messageLogger.LogRequest(2, 7, new { motoAuthData, documentHeaderInput });
+            int _requestID = _messageLogger.LogRequest(2, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, documentHeaderInput });
 
             var result = serviceClient.MotorolDocuments(motoAuthData, documentHeaderInput);
             _messageLogger.LogResponse(_requestID, result);
@@ -68,7 +70,7 @@ namespace OnlineSuppliers.SupplierCommunication.Motorol
         public MotoOrderedArticle[] MotorolOrderItem(MotoAuthData motoAuthData, MotoOrderInput orderInput)
         {
 
-            int _requestID = _messageLogger.LogRequest(3, 7, new { motoAuthData, orderInput });
+            int _requestID = _messageLogger.LogRequest(3, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, orderInput });
 
             var result = serviceClient.MotorolOrderItem(motoAuthData, orderInput);
             _messageLogger.LogResponse(_requestID, result);

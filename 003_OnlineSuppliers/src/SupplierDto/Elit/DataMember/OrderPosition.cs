@@ -18,6 +18,6 @@ namespace OnlineSuppliers.SupplierDto.Elit.DataMember
         [XmlElementAttribute(ElementName = "error", IsNullable = true, Form = XmlSchemaForm.Unqualified)]
         public int? Error;
         [XmlElementAttribute(ElementName = "errorMessage", IsNullable = true, Form = XmlSchemaForm.Unqualified)]
-        public int? ErrorMessage;
+        public string ErrorMessage;
     }
 }
