@@ -347,11 +347,6 @@ namespace OnlineSuppliers.SupplierImplementation
             return string.Format("GUID|{0}|G", guid.ToString());
         }
 
-        private string GenerateArticleRow(OnlineOrderItem onlineInvoiceItem, string type = "F") 
-        {
-            return GenerateArticleRow(onlineInvoiceItem.MotonetNumber, onlineInvoiceItem.QuantityOrdered.ToString(), type); 
-        }
-
         /// <summary>
         /// Order row format: article number|amount|type. The default type is "F".
         /// </summary>
