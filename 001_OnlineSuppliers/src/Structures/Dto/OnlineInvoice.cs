@@ -43,7 +43,6 @@ namespace OnlineSuppliers.Structures.Dto
         /// false, not an exception.
         /// </summary>
         public bool IsReg
-
         {
             get
             {
