@@ -13,9 +13,7 @@ namespace OnlineSuppliers.Domain
         /// </summary>
         public OnlineSupplier GetOnlineSupplier(int kontrId)
         {
-            var onlineSupplier = new OnlineSupplier(kontrId);
-
-            return onlineSupplier;
+            return new OnlineSupplier(kontrId);
         }
 
         public OnlineArticle GetSupplierArticleState(int contractorId, int articleId)
@@ -25,11 +23,10 @@ namespace OnlineSuppliers.Domain
             // Without a stored mapping the supplier is never contacted, and the caller gets an
             // article whose info is "NoMapping".
             if (string.IsNullOrEmpty(supplierArticleId))
-                return new OnlineArticle() { info = "NoMapping" };
+                return new OnlineArticle() { info = OnlineArticle.NoMapping };
 
             OnlineSupplier onlineSupplier = new OnlineSupplier(contractorId);
-            var article = onlineSupplier.GetArticleState(supplierArticleId);
-            return article;
+            return onlineSupplier.GetArticleState(supplierArticleId);
         }
 
         public List<OnlineInvoice> GetSupplierInvoices(int contractorId, InvoiceRequestMessage invoicesRequestMessage)
@@ -64,8 +61,7 @@ namespace OnlineSuppliers.Domain
         public OnlineOrder SendOrder(int contractorId, OnlineOrder order)
         {
             OnlineSupplier onlineSupplier = new OnlineSupplier(contractorId);
-            var onlineOrder = onlineSupplier.SendOrder(order, new ZWOnlineArticlesDB());
-            return onlineOrder;
+            return onlineSupplier.SendOrder(order, new ZWOnlineArticlesDB());
         }
 
         /// <summary>
@@ -74,8 +70,7 @@ namespace OnlineSuppliers.Domain
         /// </summary>
         public OnlineSupplierActionResult TestConnection(int interfaceId, string connectionData)
         {
-            OnlineSupplierActionResult result = OnlineSupplier.TestConnection(interfaceId, connectionData);
-            return result;
+            return OnlineSupplier.TestConnection(interfaceId, connectionData);
         }
     }
 }
