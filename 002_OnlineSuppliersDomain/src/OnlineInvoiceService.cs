@@ -16,14 +16,14 @@ namespace OnlineSuppliers.Domain
             var svArtykulDb = new SVArtykul();
             var svDostawaDb = new SVDostawa();
 
-            foreach (var item in invoices)
+            foreach (var invoice in invoices)
             {
-                item.allItemsLinked = false;
+                invoice.allItemsLinked = false;
                 // Starts with every line unlinked and counts down, so an invoice with no lines
                 // ends with allItemsLinked true.
-                item.numberOfNotLinkedItems = item.invoiceItems.Count();
+                invoice.numberOfNotLinkedItems = invoice.invoiceItems.Count();
 
-                foreach (var invoiceItem in item.invoiceItems)
+                foreach (var invoiceItem in invoice.invoiceItems)
                 {
                     var galbeviaPrefixIndex = svDostawaDb.ZwrocArtykulNaPodstawieSymbolu(contractorId, invoiceItem.productId);
                     // Splits productId into its first three characters and the rest; a productId
@@ -34,18 +34,18 @@ namespace OnlineSuppliers.Domain
                     // by productId is used only when it returns nothing.
                     if (!string.IsNullOrEmpty(galbeviaPrefixIndex))
                     {
-                        item.numberOfNotLinkedItems--;
+                        invoice.numberOfNotLinkedItems--;
                         invoiceItem.isLinked = true;
                         invoiceItem.galbeviaPrefixIndex = galbeviaPrefixIndex;
                     }
                     else if (productArticleId > 0)
                     {
-                        item.numberOfNotLinkedItems--;
+                        invoice.numberOfNotLinkedItems--;
                         invoiceItem.isLinked = true;
                         invoiceItem.galbeviaPrefixIndex = invoiceItem.productId;
                     }
                 }
-                item.allItemsLinked = item.numberOfNotLinkedItems == 0 ? true : false;
+                invoice.allItemsLinked = invoice.numberOfNotLinkedItems == 0;
             }
 
             // The same list is returned after being changed in place.
