@@ -30,14 +30,14 @@ namespace OnlineSuppliers
             // the configuration for one branch.
             string connectionJson = _zwSupplier.GetSupplierConfigurationForContractor(contractorId);
 
-            int supplierIntefaceId = _zwSupplier.GetSupplierInterfaceId(contractorId);
-            _supplierInterfaceType = (SupplierInterfaces)supplierIntefaceId;
+            int supplierInterfaceId = _zwSupplier.GetSupplierInterfaceId(contractorId);
+            _supplierInterfaceType = (SupplierInterfaces)supplierInterfaceId;
             JObject jsonConnData = JsonConvert.DeserializeObject<JObject>(connectionJson);
 
             // The implementation type is found by name, "Supplier" plus the enum member name, so
             // each SupplierInterfaces member needs a class named to match in this namespace. An
             // unknown id gives a null name, and then a null type.
-            var supplierType = Type.GetType("OnlineSuppliers.SupplierImplementation.Supplier" + Enum.GetName(typeof(SupplierInterfaces), supplierIntefaceId));
+            var supplierType = Type.GetType("OnlineSuppliers.SupplierImplementation.Supplier" + Enum.GetName(typeof(SupplierInterfaces), supplierInterfaceId));
             // The stored connection JSON is deserialised straight into the implementation, so its
             // property names must match that class's properties.
             _supplier = jsonConnData.ToObject(supplierType) as ISupplierImplementation;
@@ -49,11 +49,11 @@ namespace OnlineSuppliers
             _zwSupplier = new ZWOnlineSupplier();
             string connectionJson = _zwSupplier.GetSupplierConfiguration(contractorId, branchId);
 
-            int supplierIntefaceId = _zwSupplier.GetSupplierInterfaceId(contractorId);
-            _supplierInterfaceType = (SupplierInterfaces)supplierIntefaceId;
+            int supplierInterfaceId = _zwSupplier.GetSupplierInterfaceId(contractorId);
+            _supplierInterfaceType = (SupplierInterfaces)supplierInterfaceId;
             JObject jsonConnData = JsonConvert.DeserializeObject<JObject>(connectionJson);
 
-            var supplierType = Type.GetType("OnlineSuppliers.SupplierImplementation.Supplier" + Enum.GetName(typeof(SupplierInterfaces), supplierIntefaceId));
+            var supplierType = Type.GetType("OnlineSuppliers.SupplierImplementation.Supplier" + Enum.GetName(typeof(SupplierInterfaces), supplierInterfaceId));
             _supplier = jsonConnData.ToObject(supplierType) as ISupplierImplementation;
             _supplier.Setup(contractorId);
         }

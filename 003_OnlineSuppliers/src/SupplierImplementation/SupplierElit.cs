@@ -108,9 +108,9 @@ namespace OnlineSuppliers.SupplierImplementation
             getInvoicesRequest.ApiKey = _clientKey;
             getInvoicesRequest.ClientCode = _clientNumber;
 
-            var Invoices = new List<OnlineInvoice>();
+            var invoices = new List<OnlineInvoice>();
             var responseInvoices = _communication.GetInvoices(getInvoicesRequest).Invoices;
-            if (responseInvoices == null || responseInvoices.Count == 0) return Invoices;
+            if (responseInvoices == null || responseInvoices.Count == 0) return invoices;
 
             foreach (var responseInvoice in responseInvoices)
             {
@@ -137,10 +137,10 @@ namespace OnlineSuppliers.SupplierImplementation
                 invoice.invoiceItems = new List<OnlineInvoiceItem>();
                 invoice.invoiceItems.AddRange(invoiceItems);
 
-                Invoices.Add(invoice);
+                invoices.Add(invoice);
             }
 
-            return Invoices;
+            return invoices;
         }
 
         private ICollection<OnlineInvoiceItem> GetInvoicePositions(GetInvoiceRequest getInvoiceRequest)
@@ -157,7 +157,7 @@ namespace OnlineSuppliers.SupplierImplementation
                 invoiceItem.productId = invoicePosition.ProductId.Index;
                 // The name is matched on the product Id and not on the index used above. With no
                 // matching product info the name stays null.
-                invoiceItem.productName = getProductInfoResponse.ProductInfos.Where(a => a.ProductId.Id == invoicePosition.ProductId.Id).Select(ip => ip.Name).FirstOrDefault();
+                invoiceItem.productName = getProductInfoResponse.ProductInfos.Where(productInfo => productInfo.ProductId.Id == invoicePosition.ProductId.Id).Select(productInfo => productInfo.Name).FirstOrDefault();
                 invoiceItem.priceExclTax = (decimal) invoicePosition.PriceNetto;
                 invoiceItem.tax = (decimal) invoicePosition.VatRate;
                 invoiceItem.quantity = (decimal) invoicePosition.Count;

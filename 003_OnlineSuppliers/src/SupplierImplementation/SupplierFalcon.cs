@@ -164,7 +164,7 @@ namespace OnlineSuppliers.SupplierImplementation
                 return true;
             }
         }
-        private void HandleErroCode(string code)
+        private void HandleErrorCode(string code)
         {
             if (!string.IsNullOrEmpty(code))
                 throw new SupplierCommunication.Falcon.ProviderException(code);
@@ -182,7 +182,7 @@ namespace OnlineSuppliers.SupplierImplementation
                 reference = articleCode
             });
             var response = Send<GetProductsInfo, GetProductsInfoResponse>(getProductsInfo);
-            HandleErroCode(response.code);
+            HandleErrorCode(response.code);
             var article = response.ProductInfoList.ProductInfo.FirstOrDefault();
 
             if (article != null)
@@ -314,7 +314,7 @@ namespace OnlineSuppliers.SupplierImplementation
                 return result;
             }
 
-            if (!DateTime.TryParseExact(dateFrom.Value, dateFrom.Format, CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateFormDateTime)
+            if (!DateTime.TryParseExact(dateFrom.Value, dateFrom.Format, CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateFromDateTime)
                 || !DateTime.TryParseExact(dateTo.Value, dateTo.Format, CultureInfo.InvariantCulture, DateTimeStyles.None, out var dateToDateTime))
             {
                 result.isSuccessful = false;
@@ -324,12 +324,12 @@ namespace OnlineSuppliers.SupplierImplementation
 
             // The range is inclusive of the limit: exactly 60 days passes and 61 fails. A start
             // date after the end date gives a negative span and is rejected below.
-            if ((dateToDateTime - dateFormDateTime).TotalDays > 60)
+            if ((dateToDateTime - dateFromDateTime).TotalDays > 60)
             {
                 result.isSuccessful = false;
                 result.resultText = "Maksymalny zakres u tego dostawcy wynosi 60 dni!";
             }
-            else if ((dateToDateTime - dateFormDateTime).TotalDays < 0)
+            else if ((dateToDateTime - dateFromDateTime).TotalDays < 0)
             {
                 result.isSuccessful = false;
                 result.resultText = "Data końcowa nie może być większa od daty początkowej!";
@@ -384,23 +384,23 @@ namespace OnlineSuppliers.SupplierImplementation
                 return onlineOrder;
             }
 
-            var doOrderProductsResposne = Send<DoOrderProducts, DoOrderProductsResponse>(doOrderProducts);
-            HandleErroCode(doOrderProductsResposne.code);
+            var doOrderProductsResponse = Send<DoOrderProducts, DoOrderProductsResponse>(doOrderProducts);
+            HandleErrorCode(doOrderProductsResponse.code);
 
             // An order is placed in two steps: DoOrderProducts opens it and returns its id, and
             // DoOrderClose finalizes it under that id.
             var doOrderClose = new DoOrderClose()
             {
-                OrderId = doOrderProductsResposne.OrderInfo.Id,
+                OrderId = doOrderProductsResponse.OrderInfo.Id,
                 SessionId = _sessionId
             };
 
             var doOrderCloseResponse = Send<DoOrderClose, DoOrderCloseResponse>(doOrderClose);
-            HandleErroCode(doOrderCloseResponse.code);
+            HandleErrorCode(doOrderCloseResponse.code);
 
             // Results are matched back to order items by supplier reference. SingleOrDefault
             // throws if the service returns the same reference twice.
-            var products = doOrderProductsResposne.ProductOrderInfoList.ProductOrderInfo;
+            var products = doOrderProductsResponse.ProductOrderInfoList.ProductOrderInfo;
 
 
             foreach (var orderItem in onlineOrder.OrderItems)
@@ -433,9 +433,9 @@ namespace OnlineSuppliers.SupplierImplementation
             var getVersion = new GetVersion();
             // GetVersion is sent without a session or login, so it checks only that the address
             // responds, not that the credentials work.
-            var getVersionResposne = _communication.SendRequest<GetVersionResponse>(Address, getVersion);
+            var getVersionResponse = _communication.SendRequest<GetVersionResponse>(Address, getVersion);
 
-            if (!string.IsNullOrEmpty(getVersionResposne.verFull))
+            if (!string.IsNullOrEmpty(getVersionResponse.verFull))
             {
                 return new OnlineSupplierActionResult() { isSuccessful = true, resultText = "Udało się połączyć z serwisem pod wskazanym adresem", };
               

@@ -107,7 +107,7 @@ namespace OnlineSuppliers.SupplierImplementation
                 return new OnlineArticle() { info = "ProviderError" };
             }
             
-            if (CheckClienIsBlocked(result))
+            if (CheckClientIsBlocked(result))
             { 
                 return new OnlineArticle() { info = "ProviderBlocked" };
             }
@@ -196,20 +196,20 @@ namespace OnlineSuppliers.SupplierImplementation
             var rawGalbeviaDateFrom = request.Fields.Where(x => x.Name == "dateFrom").FirstOrDefault();
             var rawGalbeviaDateTo = request.Fields.Where(x => x.Name == "dateTo").FirstOrDefault();
 
-            DajFakturyZadanie przykladowe = new OnlineSuppliers.GALBEVIA.DajFakturyZadanie();
+            DajFakturyZadanie zadanie = new OnlineSuppliers.GALBEVIA.DajFakturyZadanie();
             // The field formats set in GetInvoicesRequestMessage are used here, so the user's
             // dates must match "yyyy-MM-dd", for example "2020-01-31".
-            przykladowe.DataOd = DateTime.ParseExact(rawGalbeviaDateFrom.Value, rawGalbeviaDateFrom.Format, CultureInfo.InvariantCulture);
-            przykladowe.DataDo = DateTime.ParseExact(rawGalbeviaDateTo.Value, rawGalbeviaDateTo.Format, CultureInfo.InvariantCulture);
-            przykladowe.Fiks = _fiks;
-            przykladowe.NrMotonet = _motonet;
+            zadanie.DataOd = DateTime.ParseExact(rawGalbeviaDateFrom.Value, rawGalbeviaDateFrom.Format, CultureInfo.InvariantCulture);
+            zadanie.DataDo = DateTime.ParseExact(rawGalbeviaDateTo.Value, rawGalbeviaDateTo.Format, CultureInfo.InvariantCulture);
+            zadanie.Fiks = _fiks;
+            zadanie.NrMotonet = _motonet;
             // Only the first page of at most 1000 documents is requested, and later pages are
             // never fetched.
-            przykladowe.Offset = 0;
-            przykladowe.Limit = 1000;
-            przykladowe.Status = OnlineSuppliers.GALBEVIA.StatusSplacenia.EWszytkie;
-            var wynik = _communication.GetInvoices(przykladowe);
-            var faktury = _communication.GetInvoices(przykladowe).Faktury;
+            zadanie.Offset = 0;
+            zadanie.Limit = 1000;
+            zadanie.Status = OnlineSuppliers.GALBEVIA.StatusSplacenia.EWszytkie;
+            var wynik = _communication.GetInvoices(zadanie);
+            var faktury = _communication.GetInvoices(zadanie).Faktury;
             
 
 
@@ -230,10 +230,10 @@ namespace OnlineSuppliers.SupplierImplementation
                     };
 
                     // Each invoice header costs one more service call to fetch its line items.
-                    List<OnlineInvoiceItem> galbeviaInoviceList = GetInvoiceItems(galbeviaInvoice.FakturaId);
+                    List<OnlineInvoiceItem> galbeviaInvoiceItems = GetInvoiceItems(galbeviaInvoice.FakturaId);
                     
                     onlineInvoice.invoiceItems = new List<OnlineInvoiceItem>();
-                    onlineInvoice.invoiceItems.AddRange(galbeviaInoviceList);
+                    onlineInvoice.invoiceItems.AddRange(galbeviaInvoiceItems);
 
                     invoices.Add(onlineInvoice);
                 }
@@ -371,7 +371,7 @@ namespace OnlineSuppliers.SupplierImplementation
         /// <summary>
         /// Only the first row is checked for a blockade mark.
         /// </summary>
-        private bool CheckClienIsBlocked(string[] result) 
+        private bool CheckClientIsBlocked(string[] result) 
         {
             if (result == null || result.Length == 0)
                 return false;
@@ -420,7 +420,7 @@ namespace OnlineSuppliers.SupplierImplementation
                 throw new ProviderException(result[0]);
             }
 
-            if (CheckClienIsBlocked(result)) 
+            if (CheckClientIsBlocked(result)) 
             {   
                 onlineOrder.MPErrorBlocked = $"Blokada {result[0].Split('|')[0]}";
                 return onlineOrder;

@@ -102,13 +102,13 @@ namespace OnlineSuppliers.SupplierImplementation
 
             // The field format is "MM.yyyy", so "03.2024" gives month "03" and year "24": the
             // first two and the last two characters.
-            var Month = date.Value.Substring(0, 2);
-            var Year = date.Value.Substring(date.Value.Length - 2, 2);
+            var month = date.Value.Substring(0, 2);
+            var year = date.Value.Substring(date.Value.Length - 2, 2);
 
 
 
 
-            var response = _communication.GetInvoice(ClientCode, Month, Year, "CN", Password, MD5.Hash(ClientPassword));
+            var response = _communication.GetInvoice(ClientCode, month, year, "CN", Password, MD5.Hash(ClientPassword));
             List<OnlineInvoice> onlineInvoices = new List<OnlineInvoice>();
 
             // An empty response means no invoices. Any other text must be a NewDataSet document,
@@ -144,8 +144,8 @@ namespace OnlineSuppliers.SupplierImplementation
                 // requests. The plain client password is passed because GetInvoiceItems does the
                 // hashing.
                 onlineInvoice.invoiceItems = GetInvoiceItems(ClientCode,
-                                                             Month,
-                                                             Year,
+                                                             month,
+                                                             year,
                                                              invoice.ID_DOK,
                                                              "CN",
                                                             Password,
@@ -171,11 +171,11 @@ namespace OnlineSuppliers.SupplierImplementation
                                                          Password,
                                                          MD5.Hash(ClientPassword));
 
-            List<OnlineInvoiceItem> onlineDeliveryItemList = new List<OnlineInvoiceItem>();
+            List<OnlineInvoiceItem> onlineInvoiceItems = new List<OnlineInvoiceItem>();
            
             // An empty item set comes back as the literal "<NewDataSet />" and is matched exactly;
             // any other empty form goes on to deserialization.
-            if (response == "<NewDataSet />") return onlineDeliveryItemList;
+            if (response == "<NewDataSet />") return onlineInvoiceItems;
 
             System.Xml.Serialization.XmlSerializer bolidDeliverySerializer = new System.Xml.Serialization.XmlSerializer(typeof(Items));
             using (TextReader reader = new StreamReader(new MemoryStream(Encoding.UTF8.GetBytes(response))))
@@ -184,19 +184,19 @@ namespace OnlineSuppliers.SupplierImplementation
 
                 foreach (var item in result.Item)
                 {
-                    OnlineInvoiceItem onlineDeliveryItem = new OnlineInvoiceItem();
-                    onlineDeliveryItem.productId = item.INDEKS;
-                    onlineDeliveryItem.productName = item.NAZWA;
-                    onlineDeliveryItem.priceExclTax = item.CENA;
-                    onlineDeliveryItem.priceInclTax = item.CENA_B;
-                    onlineDeliveryItem.tax = item.PODATEK;
-                    onlineDeliveryItem.quantity = item.ILOSC;
-                    onlineDeliveryItem.unit = item.JMH;
+                    OnlineInvoiceItem onlineInvoiceItem = new OnlineInvoiceItem();
+                    onlineInvoiceItem.productId = item.INDEKS;
+                    onlineInvoiceItem.productName = item.NAZWA;
+                    onlineInvoiceItem.priceExclTax = item.CENA;
+                    onlineInvoiceItem.priceInclTax = item.CENA_B;
+                    onlineInvoiceItem.tax = item.PODATEK;
+                    onlineInvoiceItem.quantity = item.ILOSC;
+                    onlineInvoiceItem.unit = item.JMH;
 
-                    onlineDeliveryItemList.Add(onlineDeliveryItem);
+                    onlineInvoiceItems.Add(onlineInvoiceItem);
                 }
 
-                return onlineDeliveryItemList;
+                return onlineInvoiceItems;
             }
         }
 
@@ -254,14 +254,14 @@ namespace OnlineSuppliers.SupplierImplementation
             {
 
                 // Uses the quantity still left to order, not the line's original quantity.
-                double q = (double)onlineOrder.GetQuantityLeftToOrder(orderItem.ProductId);
+                double quantity = (double)onlineOrder.GetQuantityLeftToOrder(orderItem.ProductId);
 
                 var articleCode = zwArticleDBApi.GetSupplierArticleId(_contractorId, orderItem.ProductId);
-                if (q > 0 && articleCode != null)
+                if (quantity > 0 && articleCode != null)
                 {
                     var pozycja = new MotoGama.TPozycjaZamowienia();
                     pozycja.kodTowaru = articleCode;
-                    pozycja.ilosc = q;
+                    pozycja.ilosc = quantity;
                     pozycja.nrZamOdd = "";
                     pozycja.kodTowZwiaz = "";
                     pozycja.nrZamOddTowZwiaz = "";
@@ -276,11 +276,11 @@ namespace OnlineSuppliers.SupplierImplementation
             // With nothing to send, the order is returned with no service call made.
             if (pozycje.Count == 0 ) return onlineOrder;
 
-            var plik = _communication.SendOrder(ClientCode,zamowienie,pozycje.ToArray(),Password, MD5.Hash(ClientPassword));
+            var potwierdzenie = _communication.SendOrder(ClientCode,zamowienie,pozycje.ToArray(),Password, MD5.Hash(ClientPassword));
 
             // Pairs sent and confirmed lines by position. Zip stops at the shorter list, so this
             // relies on the reply keeping the request order and length.
-            foreach (var p in pozycje.Zip(plik.pozycje, (x, y) => (x, y)))
+            foreach (var p in pozycje.Zip(potwierdzenie.pozycje, (x, y) => (x, y)))
             {
                 // Lines confirmed with zero quantity add no result entry.
                 if (p.y.ilZamowiona > 0 )

@@ -263,10 +263,10 @@ namespace OnlineSuppliers.SupplierImplementation
 
         public OnlineOrder SendOrder(OnlineOrder onlineOrder, Structures.Interfaces.ISupplierArticleDbConfiguration supplierArticleDb = null)
         {
-            var upwOrder = new MotoOrderInput();
-            upwOrder.DocumentCode = 1; //DocumentCode=1 preperuje zamowienie DocumentCode=2 zapisuje zamowienie
-            upwOrder.DocumentCodeSpecified = true;
-            upwOrder.BranchId = this.BranchId;
+            var orderInput = new MotoOrderInput();
+            orderInput.DocumentCode = 1; //DocumentCode=1 preperuje zamowienie DocumentCode=2 zapisuje zamowienie
+            orderInput.DocumentCodeSpecified = true;
+            orderInput.BranchId = this.BranchId;
 
             var itemsList = new List<MotoOrderInputArticle>();
 
@@ -291,11 +291,11 @@ namespace OnlineSuppliers.SupplierImplementation
                 var orderAmount = availableAmount > neededAmount ? neededAmount : availableAmount;
                 if (orderAmount > 0 && supplierArticle != null)
                 {
-                    var aticle = new MotoOrderInputArticle();
-                    aticle.ArticleId = supplierArticle;
-                    aticle.Amount = orderAmount;
-                    aticle.AmountSpecified = true;
-                    itemsList.Add(aticle);
+                    var article = new MotoOrderInputArticle();
+                    article.ArticleId = supplierArticle;
+                    article.Amount = orderAmount;
+                    article.AmountSpecified = true;
+                    itemsList.Add(article);
                 }
             }
 
@@ -303,9 +303,9 @@ namespace OnlineSuppliers.SupplierImplementation
             // with no new results.
             if (itemsList.Count == 0)
                 return onlineOrder;
-            upwOrder.OrderArticle = itemsList.ToArray();
+            orderInput.OrderArticle = itemsList.ToArray();
 
-            var result = _communication.MotorolOrderItem(this.GetAuthData(), upwOrder); //Preporuj zamówienie
+            var result = _communication.MotorolOrderItem(this.GetAuthData(), orderInput); //Preporuj zamówienie
 
             foreach (var item in onlineOrder.OrderItems)
             {
@@ -322,16 +322,16 @@ namespace OnlineSuppliers.SupplierImplementation
                 if (!string.IsNullOrEmpty(orderedItem.ErrorMessage))
                     break;
 
-                var result2 = new OnlineOrderItemResult();
+                var itemResult = new OnlineOrderItemResult();
                 // Reserved and ordered amounts are summed, so 2 reserved plus 3 ordered reports 5
                 // bought.
-                result2.QuantityBuyed = orderedItem.AmountReserved + orderedItem.AmountOrdered;
-                result2.ContractorId = _contractorId;
-                result2.ProductId = item.ProductId;
-                result2.MotonetNumber = item.MotonetNumber;
-                result2.PriceExclTax = item.PriceExclTax;
-                result2.PriceInclTax = item.PriceInclTax;
-                onlineOrder.OrderItemsResult.Add(result2);
+                itemResult.QuantityBuyed = orderedItem.AmountReserved + orderedItem.AmountOrdered;
+                itemResult.ContractorId = _contractorId;
+                itemResult.ProductId = item.ProductId;
+                itemResult.MotonetNumber = item.MotonetNumber;
+                itemResult.PriceExclTax = item.PriceExclTax;
+                itemResult.PriceInclTax = item.PriceInclTax;
+                onlineOrder.OrderItemsResult.Add(itemResult);
             }
             return onlineOrder;
         }

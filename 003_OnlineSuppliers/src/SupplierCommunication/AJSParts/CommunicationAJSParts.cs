@@ -65,10 +65,10 @@ namespace OnlineSuppliers.SupplierCommunication.AJSParts
                 return client.DownloadString(address);
         }
 
-        private AJSPartsService GetClient(string adress)
+        private AJSPartsService GetClient(string address)
         {
             AJSPartsService serviceClient = new AJSPartsService();
-            serviceClient.Url = adress;
+            serviceClient.Url = address;
             return serviceClient;
         }
     }

@@ -101,7 +101,7 @@ namespace OnlineSuppliers.SupplierCommunication.Elit
             return null;
         }
 
-        private ServiceClient GetClient(string adress)
+        private ServiceClient GetClient(string address)
         {
             // The security mode set in the constructor is overridden on the next line, so the
             // binding always requires HTTPS transport.
@@ -112,11 +112,11 @@ namespace OnlineSuppliers.SupplierCommunication.Elit
             binding.MaxReceivedMessageSize = int.MaxValue;
             binding.MaxBufferSize = int.MaxValue;
             binding.Namespace = "http://katalog.elitpolska.pl/ws/api/1.0/";
-            _address = adress;
-            ServiceClient client = new ServiceClient(binding, new EndpointAddress(adress));
+            _address = address;
+            ServiceClient client = new ServiceClient(binding, new EndpointAddress(address));
             // The behavior receives the address too; what it does with messages is decided by
             // MyEndpointBehavior.
-            client.Endpoint.Behaviors.Add(new MyEndpointBehavior(adress));
+            client.Endpoint.Behaviors.Add(new MyEndpointBehavior(address));
             return client;
         }
     }

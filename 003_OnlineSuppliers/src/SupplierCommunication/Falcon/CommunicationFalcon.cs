@@ -12,13 +12,13 @@ namespace OnlineSuppliers.SupplierCommunication.Falcon
     class CommunicationFalcon : ICommunicationFalcon
     {
         private string _address { get; set; }
-        private Enums.SupplierInterfaces _interfaces { get; set; }
+        private Enums.SupplierInterfaces _supplierInterface { get; set; }
         private LoggerHandler _messageLogger;
 
         public CommunicationFalcon(string address, Enums.SupplierInterfaces supplierInterfaces)
         {
             _address = address;
-            _interfaces = supplierInterfaces;
+            _supplierInterface = supplierInterfaces;
             _messageLogger = new LoggerHandler();
         }
 
@@ -29,7 +29,7 @@ namespace OnlineSuppliers.SupplierCommunication.Falcon
             HttpClient httpClient = new HttpClient();
             var requestContent = CreateRequest(obj);
             StringContent stringContent = new StringContent(requestContent, Encoding.UTF8, "application/json");
-            var requestId = _messageLogger.LogRequest(0, (int)_interfaces, requestContent);
+            var requestId = _messageLogger.LogRequest(0, (int)_supplierInterface, requestContent);
             var result = httpClient.PostAsync(address, stringContent).Result;
             var strResult = result.Content.ReadAsStringAsync().Result;
 

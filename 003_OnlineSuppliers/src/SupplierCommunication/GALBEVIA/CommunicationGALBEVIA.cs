@@ -15,11 +15,11 @@ namespace OnlineSuppliers.SupplierCommunication.GALBEVIA
         /// <summary>
         /// The URL is set once. Every call goes through this single client instance.
         /// </summary>
-        public CommunicationGALBEVIA(string adress)
+        public CommunicationGALBEVIA(string address)
         {
-            _address = adress;
+            _address = address;
             serviceClient = new WSMotoKlient();
-            serviceClient.Url = adress;
+            serviceClient.Url = address;
             _messageLogger = new LoggerHandler();
         }
 
@@ -27,13 +27,13 @@ namespace OnlineSuppliers.SupplierCommunication.GALBEVIA
         {
             // Log before the call so the request is recorded even if the service throws. The
             // returned id links the response entry to it.
-            var _requestID = _messageLogger.LogRequest(3, 8, new { fiks = fiks, nr_kontrahenta_motonet = nr_kontrahenta_motonet, lista_nr_motonet_ilosc = lista_nr_motonet_ilosc });
+            var requestId = _messageLogger.LogRequest(3, 8, new { fiks = fiks, nr_kontrahenta_motonet = nr_kontrahenta_motonet, lista_nr_motonet_ilosc = lista_nr_motonet_ilosc });
 
             var result = serviceClient.ZamowTowaryPH(fiks, nr_kontrahenta_motonet, lista_nr_motonet_ilosc);
 
             // Not reached when the call throws, so failed calls have a request entry but no
             // response entry.
-            _messageLogger.LogResponse(_requestID, result);
+            _messageLogger.LogResponse(requestId, result);
 
             return result;
         }
@@ -41,21 +41,21 @@ namespace OnlineSuppliers.SupplierCommunication.GALBEVIA
         public FakturaSzczegolyOdpowiedz GetInvoicePositions(DajFakturaSzczegolyRequest request)
         {
             // Same log category as GetInvoices. Both are invoice reads.
-            var _requestID = _messageLogger.LogRequest(2, 8, request);
+            var requestId = _messageLogger.LogRequest(2, 8, request);
 
             var result = serviceClient.DajFaktura(request);
 
-            _messageLogger.LogResponse(_requestID, result);
+            _messageLogger.LogResponse(requestId, result);
             return result;
         }
 
         public DajFakturyOdpowiedz GetInvoices(DajFakturyZadanie request)
         {
-            var _requestID = _messageLogger.LogRequest(2, 8, request);
+            var requestId = _messageLogger.LogRequest(2, 8, request);
 
             var result = serviceClient.DajFaktury(request);
 
-            _messageLogger.LogResponse(_requestID, result);
+            _messageLogger.LogResponse(requestId, result);
 
             return result;
         }
@@ -70,11 +70,11 @@ namespace OnlineSuppliers.SupplierCommunication.GALBEVIA
 
         public string[] GetArticle(string fiks, string motonet, string[] articlesRows)
         {
-            var _requestID = _messageLogger.LogRequest(1, 8, new { fiks = fiks, motonet = motonet, articlesRow = articlesRows });
+            var requestId = _messageLogger.LogRequest(1, 8, new { fiks = fiks, motonet = motonet, articlesRow = articlesRows });
 
             var result = serviceClient.ZwrocStanCenyPH(fiks, motonet, articlesRows);
 
-            _messageLogger.LogResponse(_requestID, result);
+            _messageLogger.LogResponse(requestId, result);
 
             return result;
         }

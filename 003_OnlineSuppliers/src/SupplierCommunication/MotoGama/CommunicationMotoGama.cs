@@ -74,10 +74,10 @@ namespace OnlineSuppliers.SupplierCommunication.MotoGama
             return version;
         }
 
-        private MotogamaFerrodoWebService GetClient(string adress)
+        private MotogamaFerrodoWebService GetClient(string address)
         {
             MotogamaFerrodoWebService serviceClient = new MotogamaFerrodoWebService();
-            serviceClient.Url = adress;
+            serviceClient.Url = address;
             // Timeout is in milliseconds: 15 * 60 * 1000 = 900000, i.e. fifteen minutes, to allow
             // for large invoice downloads.
             serviceClient.Timeout = 15 * 60 * 1000; //15 minut

@@ -26,10 +26,10 @@ namespace OnlineSuppliers.SupplierCommunication.Motorol
             _messageLogger = new LoggerHandler();
         }
 
-        private MotorolService GetClient(string adress)
+        private MotorolService GetClient(string address)
         {
             MotorolService serviceClient = new MotorolService();
-            serviceClient.Url = adress;
+            serviceClient.Url = address;
             return serviceClient;
 
         }
@@ -38,10 +38,10 @@ namespace OnlineSuppliers.SupplierCommunication.Motorol
         {
 
             // Anonymous object gives the log readable property names.
-            int _requestID = _messageLogger.LogRequest(1, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, articleList });
+            int requestId = _messageLogger.LogRequest(1, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, articleList });
 
             var result = serviceClient.MotorolArticlesInformation(motoAuthData, articleList);
-            _messageLogger.LogResponse(_requestID, result);
+            _messageLogger.LogResponse(requestId, result);
 
             return result;
         }
@@ -49,20 +49,20 @@ namespace OnlineSuppliers.SupplierCommunication.Motorol
         public MotoDocumentItem[] MotorolDocumentDetail(MotoAuthData motoAuthData, string documentId)
         {
 
-            int _requestID = _messageLogger.LogRequest(2, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, documentId });
+            int requestId = _messageLogger.LogRequest(2, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, documentId });
 
             var result = serviceClient.MotorolDocumentDetail(motoAuthData, documentId);
-            _messageLogger.LogResponse(_requestID, result);
+            _messageLogger.LogResponse(requestId, result);
             return result;
         }
 
         public MotoDocumentHeader[] MotorolDocuments(MotoAuthData motoAuthData, MotoDocumentsInput documentHeaderInput)
         {
 
-            int _requestID = _messageLogger.LogRequest(2, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, documentHeaderInput });
+            int requestId = _messageLogger.LogRequest(2, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, documentHeaderInput });
 
             var result = serviceClient.MotorolDocuments(motoAuthData, documentHeaderInput);
-            _messageLogger.LogResponse(_requestID, result);
+            _messageLogger.LogResponse(requestId, result);
             return result;
 
         }
@@ -70,10 +70,10 @@ namespace OnlineSuppliers.SupplierCommunication.Motorol
         public MotoOrderedArticle[] MotorolOrderItem(MotoAuthData motoAuthData, MotoOrderInput orderInput)
         {
 
-            int _requestID = _messageLogger.LogRequest(3, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, orderInput });
+            int requestId = _messageLogger.LogRequest(3, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, orderInput });
 
             var result = serviceClient.MotorolOrderItem(motoAuthData, orderInput);
-            _messageLogger.LogResponse(_requestID, result);
+            _messageLogger.LogResponse(requestId, result);
 
 
             return result;
