@@ -210,14 +210,12 @@ namespace OnlineSuppliers
         {
             var supplierType = Type.GetType("OnlineSuppliers.SupplierImplementation.Supplier" + Enum.GetName(typeof(SupplierInterfaces), interfaceId) + ", OnlineSuppliers");
             // Uses the parameterless constructor, so the instance has no connection data loaded.
-            ISupplier obj = (ISupplier)Activator.CreateInstance(supplierType);
-            return obj;
+            return (ISupplier)Activator.CreateInstance(supplierType);
         }
 
         public static Type GetSupplierType(int interfaceId)
         {
-            var supplierType = Type.GetType("OnlineSuppliers.SupplierImplementation.Supplier" + Enum.GetName(typeof(SupplierInterfaces), interfaceId) + ", OnlineSuppliers");
-            return supplierType;
+            return Type.GetType("OnlineSuppliers.SupplierImplementation.Supplier" + Enum.GetName(typeof(SupplierInterfaces), interfaceId) + ", OnlineSuppliers");
         }
     }
 }

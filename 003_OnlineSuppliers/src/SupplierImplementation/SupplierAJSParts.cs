@@ -276,7 +276,7 @@ namespace OnlineSuppliers.SupplierImplementation
         /// Each item is capped at the supplier's live stock, and the result list is filled only for
         /// articles the supplier confirmed.
         /// </summary>
-        public Dto.OnlineOrder SendOrder(OnlineOrder onlineOrder, Structures.Interfaces.ISupplierArticleDbConfiguration supplierArticle = null)
+        public OnlineOrder SendOrder(OnlineOrder onlineOrder, Structures.Interfaces.ISupplierArticleDbConfiguration supplierArticle = null)
         {
             OrderInput orderInput = new OrderInput();
             // The Specified flags must be true, or XmlSerializer omits these value-type fields

@@ -160,7 +160,7 @@ namespace OnlineSuppliers.SupplierImplementation
                 invoiceItem.productName = getProductInfoResponse.ProductInfos.Where(productInfo => productInfo.ProductId.Id == invoicePosition.ProductId.Id).Select(productInfo => productInfo.Name).FirstOrDefault();
                 invoiceItem.priceExclTax = (decimal) invoicePosition.PriceNetto;
                 invoiceItem.tax = (decimal) invoicePosition.VatRate;
-                invoiceItem.quantity = (decimal) invoicePosition.Count;
+                invoiceItem.quantity = invoicePosition.Count;
                 invoiceItem.unit = "";
 
                 invoiceItems.Add(invoiceItem);
@@ -273,7 +273,6 @@ namespace OnlineSuppliers.SupplierImplementation
             // external number of the new order. Only the first order returned is used.
             var response = _communication.GetInternalOrders(_clientKey, _clientNumber, createOrderResponse.OrderInfo.ExternalNr);
             var responseOrderItems = response.internalOrderInfos[0].OrderPositions;
-            OrderInfo responseOrderInfo = createOrderResponse.OrderInfo;
 
             foreach (var onlineOrderItem in onlineOrder.OrderItems)
             {
@@ -291,7 +290,7 @@ namespace OnlineSuppliers.SupplierImplementation
                 var result = new OnlineOrderItemResult();
                 // The bought quantity is the count the wholesaler confirmed, not the count that
                 // was sent.
-                result.QuantityBuyed = (decimal) responseOrderItem.Count;
+                result.QuantityBuyed = responseOrderItem.Count;
                 result.ContractorId = _contractorId;
                 result.ProductId = onlineOrderItem.ProductId;
                 result.CyvedorNumber = onlineOrderItem.CyvedorNumber;

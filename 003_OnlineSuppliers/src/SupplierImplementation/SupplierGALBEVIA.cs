@@ -344,7 +344,7 @@ namespace OnlineSuppliers.SupplierImplementation
                 guid = System.Guid.NewGuid().ToString();
             }
 
-            return string.Format("GUID|{0}|G", guid.ToString());
+            return string.Format("GUID|{0}|G", guid);
         }
 
         /// <summary>

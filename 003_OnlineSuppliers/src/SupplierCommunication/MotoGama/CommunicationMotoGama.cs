@@ -69,9 +69,7 @@ namespace OnlineSuppliers.SupplierCommunication.MotoGama
         /// </summary>
         public string TestConnection(string connection)
         {
-            MotogamaFerrodoWebService WS = GetClient(connection);
-            string version = WS.Wersja();
-            return version;
+            return GetClient(connection).Wersja();
         }
 
         private MotogamaFerrodoWebService GetClient(string address)

@@ -40,8 +40,7 @@ namespace OnlineSuppliers.SupplierCommunication.SelroTro
         public string Test(string test)
         {
             ServiceClient wsClient = GetClient("Test");
-            string result = wsClient.Test(test);
-            return result;
+            return wsClient.Test(test);
         }
 
         private ServiceClient GetClient(string action)
