@@ -8,6 +8,7 @@ using System.ServiceModel;
 using OnlineSuppliers.SupplierImplementation;
 using Newtonsoft.Json;
 using static OnlineSuppliers.Enums;
+using OnlineSuppliers.Consts;
 
 namespace OnlineSuppliers
 {
@@ -78,7 +79,7 @@ namespace OnlineSuppliers
                 _zwSupplier.LogError((int)_supplierInterfaceType, "GetArticleState", exception.Message);
                 return new OnlineArticle()
                 {
-                    info = "ProviderError"
+                    info = OnlineArticle.OnlineProviderError
                 };
             }
             catch (FaultException faultException)
@@ -86,7 +87,7 @@ namespace OnlineSuppliers
                 _zwSupplier.LogError((int)_supplierInterfaceType, "GetArticleState", faultException.Message);
                 return new OnlineArticle()
                 {
-                    info = "ProviderError"
+                    info = OnlineArticle.OnlineProviderError
                 };
             }
             catch (WebException webException)
@@ -94,7 +95,7 @@ namespace OnlineSuppliers
                 _zwSupplier.LogError((int)_supplierInterfaceType, "GetArticleState", webException.Message);
                 return new OnlineArticle()
                 {
-                    info = "ProviderError"
+                    info = OnlineArticle.OnlineProviderError
                 };
             }
             catch (Exception exception)
@@ -102,7 +103,7 @@ namespace OnlineSuppliers
                 _zwSupplier.LogError((int)_supplierInterfaceType, "GetArticleState", exception.Message);
                 return new OnlineArticle()
                 {
-                    info = "Error"
+                    info = OnlineArticle.Error
                 };
             }
         }
@@ -171,7 +172,7 @@ namespace OnlineSuppliers
             return new OnlineSupplierActionResult()
             {
                 isSuccessful = false,
-                resultText = "Nie udało się połączyć z serwisem pod wskazanym adresem"
+                resultText = TestConnectionResult.Failure
             };
         }
 

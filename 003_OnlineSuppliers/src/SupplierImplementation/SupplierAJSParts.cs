@@ -11,6 +11,7 @@ using OnlineSuppliers.Structure.Models;
 using System.ComponentModel.DataAnnotations;
 using OnlineSuppliers.AmountClassificator;
 using System.Globalization;
+using OnlineSuppliers.Consts;
 
 namespace OnlineSuppliers.SupplierImplementation
 {
@@ -28,7 +29,7 @@ namespace OnlineSuppliers.SupplierImplementation
         #region Configuration options
 
         private string _address;
-        [Display(Name = "Adres web serwisu", GroupName = "ServiceAdress")]
+        [Display(Name = "Adres web serwisu", GroupName = SupplierFieldsGroup.ServiceAdress)]
         public string Address
         {
             get
@@ -42,7 +43,7 @@ namespace OnlineSuppliers.SupplierImplementation
         }
 
         private string _login;
-        [Display(Name = "Login", GroupName = "Obligatory")]
+        [Display(Name = "Login", GroupName = SupplierFieldsGroup.Obligatory)]
         public string Login
         {
             get
@@ -55,7 +56,7 @@ namespace OnlineSuppliers.SupplierImplementation
             }
         }
         private string _password;
-        [Display(Name = "Hasło", GroupName = "Obligatory")]
+        [Display(Name = "Hasło", GroupName = SupplierFieldsGroup.Obligatory)]
         public string Password
         {
             get
@@ -214,7 +215,7 @@ namespace OnlineSuppliers.SupplierImplementation
             }
             else if (article.ErrorMessage.Equals("Article not found"))
             {
-                return new OnlineArticle() { info = "NoArticle" };
+                return new OnlineArticle() { info = OnlineArticle.NoArticle };
             }
             else
             {
@@ -353,9 +354,9 @@ namespace OnlineSuppliers.SupplierImplementation
             // Any non-empty reply counts as a successful connection.
             if (testResult.Length > 0)
             {
-                return new OnlineSupplierActionResult() { isSuccessful = true, resultText = "Udało się połączyć z serwisem pod wskazanym adresem" };
+                return new OnlineSupplierActionResult() { isSuccessful = true, resultText = TestConnectionResult.Succes };
             }else
-                return new OnlineSupplierActionResult() { isSuccessful = false, resultText = "Nie udało się połączyć z serwisem pod wskazanym adresem" };
+                return new OnlineSupplierActionResult() { isSuccessful = false, resultText = TestConnectionResult.Failure };
         }
 
         #endregion

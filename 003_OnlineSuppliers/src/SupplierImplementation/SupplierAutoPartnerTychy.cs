@@ -14,6 +14,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Xml.Serialization;
+using OnlineSuppliers.Consts;
 
 namespace OnlineSuppliers.SupplierImplementation
 {
@@ -27,19 +28,19 @@ namespace OnlineSuppliers.SupplierImplementation
         private int _contractorId;
         private ICommunicationAutoPartnerTychy _communication;
 
-        [Display(Name = "Adres web serwisu", GroupName = "ServiceAdress")]
+        [Display(Name = "Adres web serwisu", GroupName = SupplierFieldsGroup.ServiceAdress)]
         public string Address { get => _address; set => _address = value; }
         private string _address;
 
-        [Display(Name = "Kod klienta", GroupName = "Obligatory")]
+        [Display(Name = "Kod klienta", GroupName = SupplierFieldsGroup.Obligatory)]
         public string ClientCode { get => _clientCode; set => _clientCode = value; }
         private string _clientCode;
 
-        [Display(Name = "Hasło web serwisu", GroupName = "Obligatory")]
+        [Display(Name = "Hasło web serwisu", GroupName = SupplierFieldsGroup.Obligatory)]
         public string WsPassword { get => _wsPassword; set => _wsPassword = value; }
         private string _wsPassword;
 
-        [Display(Name = "Hasło klienta", GroupName = "Obligatory")]
+        [Display(Name = "Hasło klienta", GroupName = SupplierFieldsGroup.Obligatory)]
         public string ClientPassword { get => _clientPassword; set => _clientPassword = value; }
         private string _clientPassword;
 
@@ -326,9 +327,9 @@ namespace OnlineSuppliers.SupplierImplementation
         {
             string requestResult = _communication.TestConnection(Address);
             if (!string.IsNullOrEmpty(requestResult))
-                return new OnlineSupplierActionResult() { isSuccessful = true, resultText = "Udało się połączyć z serwisem pod wskazanym adresem" };
+                return new OnlineSupplierActionResult() { isSuccessful = true, resultText = TestConnectionResult.Succes };
 
-            return new OnlineSupplierActionResult() { isSuccessful = false, resultText = "Wybrany dostawca nie udostępnia funkcji umożliwiającej przetestowanie wprowadzanych danych. Przepraszamy." };
+            return new OnlineSupplierActionResult() { isSuccessful = false, resultText = TestConnectionResult.TestNotAvailable };
         }
     }
 }

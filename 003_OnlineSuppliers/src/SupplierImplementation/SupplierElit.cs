@@ -10,6 +10,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Globalization;
 using System.Linq;
+using OnlineSuppliers.Consts;
 
 namespace OnlineSuppliers.SupplierImplementation
 {
@@ -22,19 +23,19 @@ namespace OnlineSuppliers.SupplierImplementation
         private int _contractorId;
         private ICommunicationElit _communication;
 
-        [Display(Name = "Adres web serwisu", GroupName = "ServiceAdress")]
+        [Display(Name = "Adres web serwisu", GroupName = SupplierFieldsGroup.ServiceAdress)]
         public string Address { get => _address; set => _address = value; }
         private string _address;
 
-        [Display(Name = "Numer klienta", GroupName = "Obligatory")]
+        [Display(Name = "Numer klienta", GroupName = SupplierFieldsGroup.Obligatory)]
         public string ClientNumber { get => _clientNumber; set => _clientNumber = value; }
         private string _clientNumber = string.Empty;
 
-        [Display(Name = "Aktywny klucz klienta", GroupName = "Obligatory")]
+        [Display(Name = "Aktywny klucz klienta", GroupName = SupplierFieldsGroup.Obligatory)]
         public string ClientKey { get => _clientKey; set => _clientKey = value; }
         private string _clientKey = string.Empty;
 
-        [Display(Name = "Klucz własny klienta", GroupName = "Obligatory")]
+        [Display(Name = "Klucz własny klienta", GroupName = SupplierFieldsGroup.Obligatory)]
         public string PersonalClientKey { get => _personalClientKey; set => _personalClientKey = value; }
         private string _personalClientKey = string.Empty;
 
@@ -78,10 +79,10 @@ namespace OnlineSuppliers.SupplierImplementation
             var productInfos = productInfoResponse.ProductInfos;
             // Either empty response gives a "ProviderError" article with no price or quantity.
             // Only the first entry of each response is used.
-            if (productInfos == null || productInfos.Length == 0) return new OnlineArticle() { info = "ProviderError" };
+            if (productInfos == null || productInfos.Length == 0) return new OnlineArticle() { info = OnlineArticle.OnlineProviderError };
 
             var productPrices = productPriceResponse.ProductPrices;
-            if (productPrices == null || productPrices.Length == 0) return new OnlineArticle() { info = "ProviderError" };
+            if (productPrices == null || productPrices.Length == 0) return new OnlineArticle() { info = OnlineArticle.OnlineProviderError };
 
             var productInfo = productInfos[0];
             var productPrice = productPrices[0];
@@ -305,7 +306,7 @@ namespace OnlineSuppliers.SupplierImplementation
         public OnlineSupplierActionResult TestConnection()
         {
             // No test call exists for this wholesaler, so this always reports failure.
-            return new OnlineSupplierActionResult() { isSuccessful = false, resultText = "Wybrany dostawca nie udostępnia funkcji umożliwiającej przetestowanie wprowadzanych danych. Przepraszamy." };
+            return new OnlineSupplierActionResult() { isSuccessful = false, resultText = TestConnectionResult.TestNotAvailable };
         }
     }
 }

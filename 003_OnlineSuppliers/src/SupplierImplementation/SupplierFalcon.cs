@@ -17,6 +17,7 @@ using OnlineSuppliers.SupplierDto.Falcon.Request;
 using OnlineSuppliers.SupplierDto.Falcon.Interfaces;
 using OnlineSuppliers.Structures.Dto;
 using System.ComponentModel.DataAnnotations;
+using OnlineSuppliers.Consts;
 
 namespace OnlineSuppliers.SupplierImplementation
 {
@@ -34,35 +35,35 @@ namespace OnlineSuppliers.SupplierImplementation
         private Enums.SupplierInterfaces _supplierInterface;
         #region Konfiguracja dostawcy
         private string _address;
-        [Display(Name = "Adres web serwisu", GroupName = "ServiceAdress")]
+        [Display(Name = "Adres web serwisu", GroupName = SupplierFieldsGroup.ServiceAdress)]
         public string Address
         {
             get { return _address; }
             set { _address = value; }
         }
         private string _login;
-        [Display(Name = "Login", GroupName = "Obligatory")]
+        [Display(Name = "Login", GroupName = SupplierFieldsGroup.Obligatory)]
         public string Login
         {
             get { return _login; }
             set { _login = value; }
         }
         private string _password;
-        [Display(Name = "Hasło", GroupName = "Obligatory")]
+        [Display(Name = "Hasło", GroupName = SupplierFieldsGroup.Obligatory)]
         public string Password
         {
             get { return _password; }
             set { _password = value; }
         }
         private string _sessionId;
-        [Display(GroupName = "Invisible")]
+        [Display(GroupName = SupplierFieldsGroup.Invisible)]
         public string SessionID
         {
             get { return _sessionId; }
             set { _sessionId = value; }
         }
         private string _warehouseId;
-        [Display(Name = "Numer magazynu", GroupName = "Obligatory")]
+        [Display(Name = "Numer magazynu", GroupName = SupplierFieldsGroup.Obligatory)]
         public string WarehouseId
         {
             get { return _warehouseId; }
@@ -204,7 +205,7 @@ namespace OnlineSuppliers.SupplierImplementation
 
             // An unknown article is reported through info instead of null, so callers always
             // receive an object.
-            return new OnlineArticle() { info = "NoArticle" };
+            return new OnlineArticle() { info = OnlineArticle.NoArticle };
         }
 
         public List<OnlineInvoice> GetInvoices(InvoiceRequestMessage invoiceRequestMessage)
@@ -437,12 +438,12 @@ namespace OnlineSuppliers.SupplierImplementation
 
             if (!string.IsNullOrEmpty(getVersionResponse.verFull))
             {
-                return new OnlineSupplierActionResult() { isSuccessful = true, resultText = "Udało się połączyć z serwisem pod wskazanym adresem", };
+                return new OnlineSupplierActionResult() { isSuccessful = true, resultText = TestConnectionResult.Succes, };
               
             }
             else
               {
-                  return new OnlineSupplierActionResult() { isSuccessful = false, resultText = "Nie udało się połączyć z serwisem pod wskazanym adresem" };
+                  return new OnlineSupplierActionResult() { isSuccessful = false, resultText = TestConnectionResult.Failure };
               }
         }
     }

@@ -14,6 +14,7 @@ using OnlineSuppliers.SupplierCommunication.GALBEVIA;
 
 using OnlineSuppliers.GALBEVIA;
 using OnlineSuppliers.Structure.Models;
+using OnlineSuppliers.Consts;
 namespace OnlineSuppliers.SupplierImplementation
 {
     /// <summary>
@@ -34,20 +35,20 @@ namespace OnlineSuppliers.SupplierImplementation
         /// Address is read only when Setup or SetupForTestConnection builds the communication
         /// object, so changing it later has no effect until one of them is called again.
         /// </summary>
-        [Display(Name = "Adres web serwisu", GroupName = "ServiceAdress")]
+        [Display(Name = "Adres web serwisu", GroupName = SupplierFieldsGroup.ServiceAdress)]
         public string Address { 
             get { return _address; }
             set { this._address = value; }
         }
 
-        [Display(Name = "Fiks kontrahenta", GroupName = "Obligatory")]
+        [Display(Name = "Fiks kontrahenta", GroupName = SupplierFieldsGroup.Obligatory)]
         public string ClientFiks
         {
             get { return this._fiks; }
             set { this._fiks = value; }
         }
 
-        [Display(Name = "Numer Motonet kontrahenta", GroupName = "Obligatory")]
+        [Display(Name = "Numer Motonet kontrahenta", GroupName = SupplierFieldsGroup.Obligatory)]
         public string ClientMotonet
         {
             get { return this._motonet; }
@@ -104,22 +105,22 @@ namespace OnlineSuppliers.SupplierImplementation
             // blockade mark in its first field.
             if (CheckAuthorizationError(result))
             {
-                return new OnlineArticle() { info = "ProviderError" };
+                return new OnlineArticle() { info = OnlineArticle.OnlineProviderError };
             }
             
             if (CheckClientIsBlocked(result))
             { 
-                return new OnlineArticle() { info = "ProviderBlocked" };
+                return new OnlineArticle() { info = OnlineArticle.ProviderBlocked };
             }
                            
             // Only the first row is read, because a single article code is sent.
             ZwrocStanCenyPHResponse model = ConvertZwrocStanCenyPHRow(result[0]);
             // A non-empty blockade field on the row itself is also treated as a provider error.
             if (!String.IsNullOrEmpty(model.Error) || !String.IsNullOrEmpty(model.Blokada))
-                return new OnlineArticle() { info = "ProviderError" };
+                return new OnlineArticle() { info = OnlineArticle.OnlineProviderError };
             // A local stock of "-1" or "-2" means the article is unknown, not zero stock.
             if (model.StanLokalnyPH.Equals("-1") || model.StanLokalnyPH.Equals("-2"))
-                return new OnlineArticle() { info = "NoArticle" };
+                return new OnlineArticle() { info = OnlineArticle.NoArticle };
             return new OnlineArticle() { price = model.CenaKontrahent, priceRetail = model.CenaDetaliczna, quantity = model.StanLokalnyPH };
 
         }
@@ -460,9 +461,9 @@ namespace OnlineSuppliers.SupplierImplementation
             var result = _communication.TestConnection();
             // Any non-empty reply counts as a successful connection, whatever it contains.
             if (result.Length != 0) {
-                return new OnlineSuppliers.Structures.Dto.OnlineSupplierActionResult { isSuccessful = true, resultText = "Udało się połączyć z serwisem pod wskazanym adresem" };
+                return new OnlineSuppliers.Structures.Dto.OnlineSupplierActionResult { isSuccessful = true, resultText = TestConnectionResult.Succes };
             }
-            return new OnlineSuppliers.Structures.Dto.OnlineSupplierActionResult { isSuccessful = false, resultText = "Nie udało się połączyć z serwisem pod wskazanym adresem" };
+            return new OnlineSuppliers.Structures.Dto.OnlineSupplierActionResult { isSuccessful = false, resultText = TestConnectionResult.Failure };
         }
     }
 

@@ -10,6 +10,7 @@ using OnlineSuppliers.SupplierDto.MotoGama;
 using OnlineSuppliers.Structure.Models;
 using OnlineSuppliers.API;
 using OnlineSuppliers.SupplierCommunication.MotoGama;
+using OnlineSuppliers.Consts;
 
 namespace OnlineSuppliers.SupplierImplementation
 {
@@ -29,13 +30,13 @@ namespace OnlineSuppliers.SupplierImplementation
         private string _password;
         private string _warehouseCode;
 
-        [Display(Name = "Adres web serwisu", GroupName = "ServiceAdress")]
+        [Display(Name = "Adres web serwisu", GroupName = SupplierFieldsGroup.ServiceAdress)]
         public string Address { get => _address; set => _address = value; }
-        [Display(Name = "Kod klienta", GroupName = "Obligatory")]
+        [Display(Name = "Kod klienta", GroupName = SupplierFieldsGroup.Obligatory)]
         public string ClientCode { get => _clientCode; set => _clientCode = value; }
-        [Display(Name = "Hasło klienta", GroupName = "Obligatory")]
+        [Display(Name = "Hasło klienta", GroupName = SupplierFieldsGroup.Obligatory)]
         public string ClientPassword { get => _clientPassword; set => _clientPassword = value; }
-        [Display(Name = "Hasło", GroupName = "Obligatory")]
+        [Display(Name = "Hasło", GroupName = SupplierFieldsGroup.Obligatory)]
         public string Password { get => _password; set => _password = value; }
         [Display(Name = "Kod magazynu docelowego")]
         public string WarehouseCode { get => _warehouseCode; set => _warehouseCode = value; }
@@ -82,7 +83,7 @@ namespace OnlineSuppliers.SupplierImplementation
             // Zero price together with stock "0" is how a missing article is reported. A zero
             // price with some stock still counts as found.
             if (data.cena == 0 && data.stan == "0")
-                return new OnlineArticle { info = "NoArticle" };
+                return new OnlineArticle { info = OnlineArticle.NoArticle };
 
             OnlineArticle onlineArticle = new OnlineArticle();
             onlineArticle.price = data.cena.ToString();
@@ -309,10 +310,10 @@ namespace OnlineSuppliers.SupplierImplementation
             string requestResult = _communication.TestConnection(Address);
             if (requestResult.Length > 0)
             {
-                return new OnlineSupplierActionResult { isSuccessful = true, resultText = "Udało się połączyć z serwisem pod wskazanym adresem" };
+                return new OnlineSupplierActionResult { isSuccessful = true, resultText = TestConnectionResult.Succes };
             }
 
-            return new OnlineSupplierActionResult { isSuccessful = false, resultText = "Nie udało się połączyć z serwisem pod wskazanym adresem" };
+            return new OnlineSupplierActionResult { isSuccessful = false, resultText = TestConnectionResult.Failure };
         }
     }
 }

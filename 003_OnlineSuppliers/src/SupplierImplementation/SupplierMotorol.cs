@@ -10,6 +10,7 @@ using OnlineSuppliers.Dto;
 using OnlineSuppliers.Helpers;
 using OnlineSuppliers.Structure.Models;
 using OnlineSuppliers.API;
+using OnlineSuppliers.Consts;
 
 namespace OnlineSuppliers.SupplierImplementation
 {
@@ -27,21 +28,21 @@ namespace OnlineSuppliers.SupplierImplementation
         private string _branchId;
 
 
-        [Display(Name = "Adres web serwisu", GroupName = "ServiceAdress")]
+        [Display(Name = "Adres web serwisu", GroupName = SupplierFieldsGroup.ServiceAdress)]
         public string Address
         {
             get { return _address; }
             set { _address = value; }
         }
 
-        [Display(Name = "Login", GroupName = "Obligatory")]
+        [Display(Name = "Login", GroupName = SupplierFieldsGroup.Obligatory)]
         public string Login
         {
             get { return _login; }
             set { _login = value; }
         }
 
-        [Display(Name = "Hasło", GroupName = "Obligatory")]
+        [Display(Name = "Hasło", GroupName = SupplierFieldsGroup.Obligatory)]
         public string Password
         {
             get { return _password; }
@@ -187,7 +188,7 @@ namespace OnlineSuppliers.SupplierImplementation
             {
                 return new OnlineArticle()
                 {
-                    info = "NoArticle"
+                    info = OnlineArticle.NoArticle
                 };
             }
             else
@@ -345,14 +346,14 @@ namespace OnlineSuppliers.SupplierImplementation
                 return new OnlineSupplierActionResult()
                 {
                     isSuccessful = true,
-                    resultText = "Udało się połączyć z serwisem pod wskazanym adresem",
+                    resultText = TestConnectionResult.Succes,
                 };
             }
             else
                 return new OnlineSupplierActionResult()
                 {
                     isSuccessful = false,
-                    resultText = "Nie udało się połączyć z serwisem pod wskazanym adresem",
+                    resultText = TestConnectionResult.Failure,
                 };
         }
     }

@@ -9,6 +9,7 @@ using OnlineSuppliers.API;
 using System.ComponentModel.DataAnnotations;
 using OnlineSuppliers.Structure.Models;
 using OnlineSuppliers.Dto;
+using OnlineSuppliers.Consts;
 
 namespace OnlineSuppliers.SupplierImplementation
 {
@@ -34,15 +35,15 @@ namespace OnlineSuppliers.SupplierImplementation
         private string _motonet_dost;
         private string _pin_dost;
 
-        [Display(Name = "Adres web serwisu 1", GroupName = "ServiceAdress")]
+        [Display(Name = "Adres web serwisu 1", GroupName = SupplierFieldsGroup.ServiceAdress)]
         public string WS1 { get => _ws1; set => _ws1 = value; }
-        [Display(Name = "Adres web serwisu 2", GroupName = "ServiceAdress")]
+        [Display(Name = "Adres web serwisu 2", GroupName = SupplierFieldsGroup.ServiceAdress)]
         public string WS2 { get => _ws2; set => _ws2 = value; }
-        [Display(Name = "Fiks", GroupName = "Obligatory")]
+        [Display(Name = "Fiks", GroupName = SupplierFieldsGroup.Obligatory)]
         public string Fiks { get => _fiks_dost; set => _fiks_dost = value; }
-        [Display(Name = "Motonet", GroupName = "Obligatory")]
+        [Display(Name = "Motonet", GroupName = SupplierFieldsGroup.Obligatory)]
         public string Motonet { get => _motonet_dost; set => _motonet_dost = value; }
-        [Display(Name = "Pin", GroupName = "Obligatory")]
+        [Display(Name = "Pin", GroupName = SupplierFieldsGroup.Obligatory)]
         public string Pin { get => _pin_dost; set => _pin_dost = value; }
 
         public SupplierSelroTro()

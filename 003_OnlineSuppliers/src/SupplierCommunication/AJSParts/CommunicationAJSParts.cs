@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Net;
 using System.Text;
 using OnlineSuppliers.AJSParts;
+using static OnlineSuppliers.Enums;
 
 namespace OnlineSuppliers.SupplierCommunication.AJSParts
 {
@@ -25,7 +26,7 @@ namespace OnlineSuppliers.SupplierCommunication.AJSParts
 
         public Article[] GetArticle(AuthData authData, List<string> articleList)
         {
-            int requestId = _messageLogger.LogRequest(1, 5, new { authData = new { authData.Login, Password = MaskedSecret }, articleList });
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetArticleState, (int)SupplierInterfaces.AJSParts, new { authData = new { authData.Login, Password = MaskedSecret }, articleList });
             Article[] result = serviceClient.ArticlesInformation(authData, articleList.ToArray());
             _messageLogger.LogResponse(requestId, result);
             return result;
@@ -33,7 +34,7 @@ namespace OnlineSuppliers.SupplierCommunication.AJSParts
 
         public DocumentHeader[] GetInvoice(AuthData authData, DocumentRequestFilter documentRequestFilter)
         {
-            int requestId = _messageLogger.LogRequest(2, 5, new { authData = new { authData.Login, Password = MaskedSecret }, documentRequestFilter });
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetInvoices, (int)SupplierInterfaces.AJSParts, new { authData = new { authData.Login, Password = MaskedSecret }, documentRequestFilter });
             DocumentHeader[] result = serviceClient.Documents(authData, documentRequestFilter);
             _messageLogger.LogResponse(requestId, result);
             return result;
@@ -41,7 +42,7 @@ namespace OnlineSuppliers.SupplierCommunication.AJSParts
 
         public DocumentItem[] GetInvoiceItems(AuthData authData, string documentId)
         {
-            int requestId = _messageLogger.LogRequest(2, 5, new { authData = new { authData.Login, Password = MaskedSecret }, documentId });
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetInvoices, (int)SupplierInterfaces.AJSParts, new { authData = new { authData.Login, Password = MaskedSecret }, documentId });
             DocumentItem[] result = serviceClient.DocumentDetail(authData, documentId);
             _messageLogger.LogResponse(requestId, result);
             return result;
@@ -49,7 +50,7 @@ namespace OnlineSuppliers.SupplierCommunication.AJSParts
 
         public OrderedArticle[] SendOrder(AuthData authData, OrderInput orderInput)
         {
-            int requestId = _messageLogger.LogRequest(3, 5, new { authData = new { authData.Login, Password = MaskedSecret }, orderInput });
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.SendOrder, (int)SupplierInterfaces.AJSParts, new { authData = new { authData.Login, Password = MaskedSecret }, orderInput });
             OrderedArticle[] result = serviceClient.OrderItem(authData, orderInput);
             _messageLogger.LogResponse(requestId, result);
             return result;

@@ -3,6 +3,7 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Net.Http;
 using System.Text;
+using static OnlineSuppliers.Enums;
 
 namespace OnlineSuppliers.SupplierCommunication.AutoPartnerTychy
 {
@@ -25,7 +26,7 @@ namespace OnlineSuppliers.SupplierCommunication.AutoPartnerTychy
         {
             // Input is logged as given, so any credentials inside the JSON land in the log
             // unmasked.
-            var requestId = _messageLogger.LogRequest(1, 4, input);
+            var requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetArticleState, (int)SupplierInterfaces.AutoPartnerTychy, input);
             string response = SendRequest(input, "ProductAvailability");
             _messageLogger.LogResponse(requestId, response);
             return response;
@@ -33,7 +34,7 @@ namespace OnlineSuppliers.SupplierCommunication.AutoPartnerTychy
 
         public string GetInvoice(string input)
         {
-            var requestId = _messageLogger.LogRequest(2, 4, input);
+            var requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetInvoices, (int)SupplierInterfaces.AutoPartnerTychy, input);
             string response = SendRequest(input, "Invoices");
             _messageLogger.LogResponse(requestId, response);
             return response;
@@ -42,7 +43,7 @@ namespace OnlineSuppliers.SupplierCommunication.AutoPartnerTychy
         public string GetInvoiceItems(string input)
         {
             // Uses the same log category as GetInvoice.
-            var requestId = _messageLogger.LogRequest(2, 4, input);
+            var requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetInvoices, (int)SupplierInterfaces.AutoPartnerTychy, input);
             string response = SendRequest(input, "InvoicePositions");
             _messageLogger.LogResponse(requestId, response);
             return response;
@@ -50,7 +51,7 @@ namespace OnlineSuppliers.SupplierCommunication.AutoPartnerTychy
 
         public string SendOrder(string input)
         {
-            var requestId = _messageLogger.LogRequest(3, 4, input);
+            var requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.SendOrder, (int)SupplierInterfaces.AutoPartnerTychy, input);
             string response = SendRequest(input, "InsertOrder");
             _messageLogger.LogResponse(requestId, response);
             return response;

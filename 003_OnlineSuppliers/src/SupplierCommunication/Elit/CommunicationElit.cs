@@ -7,6 +7,7 @@ using OnlineSuppliers.Helpers.WCFCommunication;
 using OnlineSuppliers.SupplierDto.Elit.DataMember;
 using OnlineSuppliers.SupplierDto.Elit.Request;
 using OnlineSuppliers.SupplierDto.Elit.Response;
+using static OnlineSuppliers.Enums;
 
 namespace OnlineSuppliers.SupplierCommunication.Elit
 {
@@ -34,7 +35,7 @@ namespace OnlineSuppliers.SupplierCommunication.Elit
             request.ClientCode = clientCode;
             // Throws if productIdList is null; an empty list sends an empty array.
             request.productIds = productIdList.ToArray();
-            int requestId = _messageLogger.LogRequest(1, 6, request);
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetArticleState, (int)SupplierInterfaces.Elit, request);
             GetProductInfoResponse response = serviceClient.getProductInfo(request);
             _messageLogger.LogResponse(requestId, response);
             return response;
@@ -48,7 +49,7 @@ namespace OnlineSuppliers.SupplierCommunication.Elit
             request.productIds = productIdList.ToArray();
             // Logged with the same codes as GetArticle, so price and stock requests share one
             // category in the log.
-            int requestId = _messageLogger.LogRequest(1, 6, request);
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetArticleState, (int)SupplierInterfaces.Elit, request);
             GetProductPriceResponse response = serviceClient.getProductPrice(request);
             _messageLogger.LogResponse(requestId, response);
             return response;
@@ -56,7 +57,7 @@ namespace OnlineSuppliers.SupplierCommunication.Elit
 
         public GetInvoicesResponse GetInvoices(GetInvoicesRequest request)
         {
-            int requestId = _messageLogger.LogRequest(2, 6, request);
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetInvoices, (int)SupplierInterfaces.Elit, request);
             GetInvoicesResponse response = serviceClient.getInvoices(request);
             _messageLogger.LogResponse(requestId, response);
             return response;
@@ -64,7 +65,7 @@ namespace OnlineSuppliers.SupplierCommunication.Elit
 
         public GetInvoiceResponse GetInvoice(GetInvoiceRequest request)
         {
-            int requestId = _messageLogger.LogRequest(2, 6, request);
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetInvoices, (int)SupplierInterfaces.Elit, request);
             GetInvoiceResponse response = serviceClient.getInvoice(request);
             _messageLogger.LogResponse(requestId, response);
             return response;
@@ -77,7 +78,7 @@ namespace OnlineSuppliers.SupplierCommunication.Elit
             request.PersonalKey = personalClientKey;
             request.ApiKey = apiKey;
             request.ClientCode = clientCode;
-            int requestId = _messageLogger.LogRequest(3, 6, request);
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.SendOrder, (int)SupplierInterfaces.Elit, request);
             CreateOrderResponse response = serviceClient.createOrder(request);
             _messageLogger.LogResponse(requestId, response);
             return response;
@@ -90,7 +91,7 @@ namespace OnlineSuppliers.SupplierCommunication.Elit
             request.ClientCode = clientCode;
             request.ExternalNr = externalOrderNumer;
             // Logged under the order category, alongside CreateOrder.
-            int requestId = _messageLogger.LogRequest(3, 6, request);
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.SendOrder, (int)SupplierInterfaces.Elit, request);
             GetInternalOrdersResponse response = serviceClient.getInternalOrders(request);
             _messageLogger.LogResponse(requestId, response);
             return response;

@@ -3,6 +3,7 @@ using Newtonsoft.Json.Linq;
 using OnlineSuppliers.Helpers;
 using System.Net.Http;
 using System.Text;
+using static OnlineSuppliers.Enums;
 
 namespace OnlineSuppliers.SupplierCommunication.Falcon
 {
@@ -29,7 +30,7 @@ namespace OnlineSuppliers.SupplierCommunication.Falcon
             HttpClient httpClient = new HttpClient();
             var requestContent = CreateRequest(obj);
             StringContent stringContent = new StringContent(requestContent, Encoding.UTF8, "application/json");
-            var requestId = _messageLogger.LogRequest(0, (int)_supplierInterface, requestContent);
+            var requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.Request, (int)_supplierInterface, requestContent);
             var result = httpClient.PostAsync(address, stringContent).Result;
             var strResult = result.Content.ReadAsStringAsync().Result;
 

@@ -1,6 +1,7 @@
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 using OnlineSuppliers.GALBEVIA;
+using static OnlineSuppliers.Enums;
 
 namespace OnlineSuppliers.SupplierCommunication.GALBEVIA
 {
@@ -27,7 +28,7 @@ namespace OnlineSuppliers.SupplierCommunication.GALBEVIA
         {
             // Log before the call so the request is recorded even if the service throws. The
             // returned id links the response entry to it.
-            var requestId = _messageLogger.LogRequest(3, 8, new { fiks = fiks, nr_kontrahenta_motonet = nr_kontrahenta_motonet, lista_nr_motonet_ilosc = lista_nr_motonet_ilosc });
+            var requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.SendOrder, (int)SupplierInterfaces.GALBEVIA, new { fiks = fiks, nr_kontrahenta_motonet = nr_kontrahenta_motonet, lista_nr_motonet_ilosc = lista_nr_motonet_ilosc });
 
             var result = serviceClient.ZamowTowaryPH(fiks, nr_kontrahenta_motonet, lista_nr_motonet_ilosc);
 
@@ -41,7 +42,7 @@ namespace OnlineSuppliers.SupplierCommunication.GALBEVIA
         public FakturaSzczegolyOdpowiedz GetInvoicePositions(DajFakturaSzczegolyRequest request)
         {
             // Same log category as GetInvoices. Both are invoice reads.
-            var requestId = _messageLogger.LogRequest(2, 8, request);
+            var requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetInvoices, (int)SupplierInterfaces.GALBEVIA, request);
 
             var result = serviceClient.DajFaktura(request);
 
@@ -51,7 +52,7 @@ namespace OnlineSuppliers.SupplierCommunication.GALBEVIA
 
         public DajFakturyOdpowiedz GetInvoices(DajFakturyZadanie request)
         {
-            var requestId = _messageLogger.LogRequest(2, 8, request);
+            var requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetInvoices, (int)SupplierInterfaces.GALBEVIA, request);
 
             var result = serviceClient.DajFaktury(request);
 
@@ -70,7 +71,7 @@ namespace OnlineSuppliers.SupplierCommunication.GALBEVIA
 
         public string[] GetArticle(string fiks, string motonet, string[] articlesRows)
         {
-            var requestId = _messageLogger.LogRequest(1, 8, new { fiks = fiks, motonet = motonet, articlesRow = articlesRows });
+            var requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetArticleState, (int)SupplierInterfaces.GALBEVIA, new { fiks = fiks, motonet = motonet, articlesRow = articlesRows });
 
             var result = serviceClient.ZwrocStanCenyPH(fiks, motonet, articlesRows);
 

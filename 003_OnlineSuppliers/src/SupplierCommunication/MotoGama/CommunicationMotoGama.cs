@@ -2,6 +2,7 @@ using OnlineSuppliers.Helpers;
 using OnlineSuppliers.SupplierCommunication.MotoGama;
 using OnlineSuppliers.MotoGama;
 using System.Text;
+using static OnlineSuppliers.Enums;
 
 namespace OnlineSuppliers.SupplierCommunication.MotoGama
 {
@@ -26,7 +27,7 @@ namespace OnlineSuppliers.SupplierCommunication.MotoGama
         {
             // Only the stanDostawcy part of the reply is returned and logged; if the call throws,
             // the request stays logged without a response.
-            int requestId = _messageLogger.LogRequest(1,1, new { kodKlienta, kodTowaru, kodFirmy, haslo = MaskedSecret, hasloKlienta = MaskedSecret });
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetArticleState, (int)SupplierInterfaces.MotoGama, new { kodKlienta, kodTowaru, kodFirmy, haslo = MaskedSecret, hasloKlienta = MaskedSecret });
             TTowarInfo[] result = serviceClient.StanTowaru(kodKlienta, kodTowaru, kodFirmy, haslo, hasloKlienta).stanDostawcy;
             _messageLogger.LogResponse(requestId, result);
             return result;
@@ -34,7 +35,7 @@ namespace OnlineSuppliers.SupplierCommunication.MotoGama
 
         public string GetInvoice(string kodKlienta, string miesiac, string rok, string kodFirmy, string haslo, string hasloKlienta)
         {
-            int requestId = _messageLogger.LogRequest(2, 1, new {kodKlienta, miesiac, rok, kodFirmy, haslo = MaskedSecret, hasloKlienta = MaskedSecret});
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetInvoices, (int)SupplierInterfaces.MotoGama, new {kodKlienta, miesiac, rok, kodFirmy, haslo = MaskedSecret, hasloKlienta = MaskedSecret});
             byte[] binaryBytes =
                            serviceClient.Faktury(kodKlienta, miesiac, rok, kodFirmy, haslo, hasloKlienta);
             // The service returns gzip-compressed bytes, so they must be unpacked before decoding
@@ -47,7 +48,7 @@ namespace OnlineSuppliers.SupplierCommunication.MotoGama
 
         public string GetInvoiceItems(string kodKlienta, string miesiac, string rok, string nr_dok, string kodFirmy, string haslo, string hasloKlienta)
         {
-            int requestId = _messageLogger.LogRequest(2, 1, new { kodKlienta, miesiac, rok, nr_dok, kodFirmy, haslo = MaskedSecret, hasloKlienta = MaskedSecret });
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetInvoices, (int)SupplierInterfaces.MotoGama, new { kodKlienta, miesiac, rok, nr_dok, kodFirmy, haslo = MaskedSecret, hasloKlienta = MaskedSecret });
             byte[] binaryBytes =
                            serviceClient.FakturyPozycje(kodKlienta, miesiac, rok, nr_dok, kodFirmy, haslo, hasloKlienta);
             binaryBytes = Gzip.Decompress(binaryBytes);
@@ -57,7 +58,7 @@ namespace OnlineSuppliers.SupplierCommunication.MotoGama
         }
         public TPotwierdzenie SendOrder(string kodKlienta, TNaglowekZamowienia naglowek, TPozycjaZamowienia[] listaPozycji, string haslo, string hasloKlienta)
         {
-            int requestId = _messageLogger.LogRequest(3, 1, new { kodKlienta, naglowek, listaPozycji, haslo = MaskedSecret, hasloKlienta = MaskedSecret });
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.SendOrder, (int)SupplierInterfaces.MotoGama, new { kodKlienta, naglowek, listaPozycji, haslo = MaskedSecret, hasloKlienta = MaskedSecret });
             TPotwierdzenie result = serviceClient.WstawZamowienie(kodKlienta, naglowek, listaPozycji, haslo, hasloKlienta);
             _messageLogger.LogResponse(requestId, result);
             return result;

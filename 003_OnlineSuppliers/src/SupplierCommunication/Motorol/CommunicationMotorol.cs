@@ -1,5 +1,6 @@
 using System;
 using OnlineSuppliers.pl.motorol.ezamowienia;
+using static OnlineSuppliers.Enums;
 
 namespace OnlineSuppliers.SupplierCommunication.Motorol
 {
@@ -38,7 +39,7 @@ namespace OnlineSuppliers.SupplierCommunication.Motorol
         {
 
             // Anonymous object gives the log readable property names.
-            int requestId = _messageLogger.LogRequest(1, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, articleList });
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetArticleState, (int)SupplierInterfaces.Motorol, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, articleList });
 
             var result = serviceClient.MotorolArticlesInformation(motoAuthData, articleList);
             _messageLogger.LogResponse(requestId, result);
@@ -49,7 +50,7 @@ namespace OnlineSuppliers.SupplierCommunication.Motorol
         public MotoDocumentItem[] MotorolDocumentDetail(MotoAuthData motoAuthData, string documentId)
         {
 
-            int requestId = _messageLogger.LogRequest(2, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, documentId });
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetInvoices, (int)SupplierInterfaces.Motorol, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, documentId });
 
             var result = serviceClient.MotorolDocumentDetail(motoAuthData, documentId);
             _messageLogger.LogResponse(requestId, result);
@@ -59,7 +60,7 @@ namespace OnlineSuppliers.SupplierCommunication.Motorol
         public MotoDocumentHeader[] MotorolDocuments(MotoAuthData motoAuthData, MotoDocumentsInput documentHeaderInput)
         {
 
-            int requestId = _messageLogger.LogRequest(2, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, documentHeaderInput });
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.GetInvoices, (int)SupplierInterfaces.Motorol, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, documentHeaderInput });
 
             var result = serviceClient.MotorolDocuments(motoAuthData, documentHeaderInput);
             _messageLogger.LogResponse(requestId, result);
@@ -70,7 +71,7 @@ namespace OnlineSuppliers.SupplierCommunication.Motorol
         public MotoOrderedArticle[] MotorolOrderItem(MotoAuthData motoAuthData, MotoOrderInput orderInput)
         {
 
-            int requestId = _messageLogger.LogRequest(3, 7, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, orderInput });
+            int requestId = _messageLogger.LogRequest((int)OnlineSuppliersMethods.SendOrder, (int)SupplierInterfaces.Motorol, new { motoAuthData = new { motoAuthData.Login, Password = MaskedSecret }, orderInput });
 
             var result = serviceClient.MotorolOrderItem(motoAuthData, orderInput);
             _messageLogger.LogResponse(requestId, result);
