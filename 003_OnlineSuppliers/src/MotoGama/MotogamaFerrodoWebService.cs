@@ -102,8 +102,8 @@ namespace OnlineSuppliers.MotoGama
 		[SoapDocumentMethod("http://motogamaws.integrasoftware.pl/Wersja", RequestNamespace = "http://motogamaws.integrasoftware.pl", ResponseNamespace = "http://motogamaws.integrasoftware.pl", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public string Wersja()
 		{
-			object[] array = Invoke("Wersja", new object[0]);
-			return (string)array[0];
+			object[] results = Invoke("Wersja", new object[0]);
+			return (string)results[0];
 		}
 
 		public void WersjaAsync()
@@ -132,8 +132,8 @@ namespace OnlineSuppliers.MotoGama
 		[SoapDocumentMethod("http://motogamaws.integrasoftware.pl/StanTowaru", RequestNamespace = "http://motogamaws.integrasoftware.pl", ResponseNamespace = "http://motogamaws.integrasoftware.pl", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
         public TListaStanow StanTowaru(string kodKlienta, string kodTowaru, string kodFirmy, string haslo, string hasloKlienta)
 		{
-			object[] array = Invoke("StanTowaru", new object[5] { kodKlienta, kodTowaru, kodFirmy, haslo, hasloKlienta });
-            return (TListaStanow)array[0];
+			object[] results = Invoke("StanTowaru", new object[] { kodKlienta, kodTowaru, kodFirmy, haslo, hasloKlienta });
+            return (TListaStanow)results[0];
 		}
 
 		public void StanTowaruAsync(string kodKlienta, string kodTowaru, string kodFirmy, string haslo, string hasloKlienta)
@@ -147,7 +147,7 @@ namespace OnlineSuppliers.MotoGama
 			{
 				StanTowaruOperationCompleted = OnStanTowaruOperationCompleted;
 			}
-			InvokeAsync("StanTowaru", new object[5] { kodKlienta, kodTowaru, kodFirmy, haslo, hasloKlienta }, StanTowaruOperationCompleted, userState);
+			InvokeAsync("StanTowaru", new object[] { kodKlienta, kodTowaru, kodFirmy, haslo, hasloKlienta }, StanTowaruOperationCompleted, userState);
 		}
 
 		private void OnStanTowaruOperationCompleted(object arg)
@@ -162,8 +162,8 @@ namespace OnlineSuppliers.MotoGama
 		[SoapDocumentMethod("http://motogamaws.integrasoftware.pl/StanTowaruWaluta", RequestNamespace = "http://motogamaws.integrasoftware.pl", ResponseNamespace = "http://motogamaws.integrasoftware.pl", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public TListaStanowWaluta StanTowaruWaluta(string kodKlienta, string kodTowaru, string kodFirmy, string haslo, string hasloKlienta, string waluta)
 		{
-			object[] array = Invoke("StanTowaruWaluta", new object[6] { kodKlienta, kodTowaru, kodFirmy, haslo, hasloKlienta, waluta });
-			return (TListaStanowWaluta)array[0];
+			object[] results = Invoke("StanTowaruWaluta", new object[] { kodKlienta, kodTowaru, kodFirmy, haslo, hasloKlienta, waluta });
+			return (TListaStanowWaluta)results[0];
 		}
 
 		public void StanTowaruWalutaAsync(string kodKlienta, string kodTowaru, string kodFirmy, string haslo, string hasloKlienta, string waluta)
@@ -177,7 +177,7 @@ namespace OnlineSuppliers.MotoGama
 			{
 				StanTowaruWalutaOperationCompleted = OnStanTowaruWalutaOperationCompleted;
 			}
-			InvokeAsync("StanTowaruWaluta", new object[6] { kodKlienta, kodTowaru, kodFirmy, haslo, hasloKlienta, waluta }, StanTowaruWalutaOperationCompleted, userState);
+			InvokeAsync("StanTowaruWaluta", new object[] { kodKlienta, kodTowaru, kodFirmy, haslo, hasloKlienta, waluta }, StanTowaruWalutaOperationCompleted, userState);
 		}
 
 		private void OnStanTowaruWalutaOperationCompleted(object arg)
@@ -192,8 +192,8 @@ namespace OnlineSuppliers.MotoGama
 		[SoapDocumentMethod("http://motogamaws.integrasoftware.pl/StanTowarowWaluta", RequestNamespace = "http://motogamaws.integrasoftware.pl", ResponseNamespace = "http://motogamaws.integrasoftware.pl", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public TListaStanow2Waluta StanTowarowWaluta(string kodKlienta, string[] kodyTowarow, string kodFirmy, string zakres, string haslo, string hasloKlienta, string waluta)
 		{
-			object[] array = Invoke("StanTowarowWaluta", new object[7] { kodKlienta, kodyTowarow, kodFirmy, zakres, haslo, hasloKlienta, waluta });
-			return (TListaStanow2Waluta)array[0];
+			object[] results = Invoke("StanTowarowWaluta", new object[] { kodKlienta, kodyTowarow, kodFirmy, zakres, haslo, hasloKlienta, waluta });
+			return (TListaStanow2Waluta)results[0];
 		}
 
 		public void StanTowarowWalutaAsync(string kodKlienta, string[] kodyTowarow, string kodFirmy, string zakres, string haslo, string hasloKlienta, string waluta)
@@ -207,7 +207,7 @@ namespace OnlineSuppliers.MotoGama
 			{
 				StanTowarowWalutaOperationCompleted = OnStanTowarowWalutaOperationCompleted;
 			}
-			InvokeAsync("StanTowarowWaluta", new object[7] { kodKlienta, kodyTowarow, kodFirmy, zakres, haslo, hasloKlienta, waluta }, StanTowarowWalutaOperationCompleted, userState);
+			InvokeAsync("StanTowarowWaluta", new object[] { kodKlienta, kodyTowarow, kodFirmy, zakres, haslo, hasloKlienta, waluta }, StanTowarowWalutaOperationCompleted, userState);
 		}
 
 		private void OnStanTowarowWalutaOperationCompleted(object arg)
@@ -222,8 +222,8 @@ namespace OnlineSuppliers.MotoGama
 		[SoapDocumentMethod("http://motogamaws.integrasoftware.pl/WstawZamowienie", RequestNamespace = "http://motogamaws.integrasoftware.pl", ResponseNamespace = "http://motogamaws.integrasoftware.pl", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public TPotwierdzenie WstawZamowienie(string kodKlienta, TNaglowekZamowienia naglowek, TPozycjaZamowienia[] listaPozycji, string haslo, string hasloKlienta)
 		{
-			object[] array = Invoke("WstawZamowienie", new object[5] { kodKlienta, naglowek, listaPozycji, haslo, hasloKlienta });
-			return (TPotwierdzenie)array[0];
+			object[] results = Invoke("WstawZamowienie", new object[] { kodKlienta, naglowek, listaPozycji, haslo, hasloKlienta });
+			return (TPotwierdzenie)results[0];
 		}
 
 		public void WstawZamowienieAsync(string kodKlienta, TNaglowekZamowienia naglowek, TPozycjaZamowienia[] listaPozycji, string haslo, string hasloKlienta)
@@ -237,7 +237,7 @@ namespace OnlineSuppliers.MotoGama
 			{
 				WstawZamowienieOperationCompleted = OnWstawZamowienieOperationCompleted;
 			}
-			InvokeAsync("WstawZamowienie", new object[5] { kodKlienta, naglowek, listaPozycji, haslo, hasloKlienta }, WstawZamowienieOperationCompleted, userState);
+			InvokeAsync("WstawZamowienie", new object[] { kodKlienta, naglowek, listaPozycji, haslo, hasloKlienta }, WstawZamowienieOperationCompleted, userState);
 		}
 
 		private void OnWstawZamowienieOperationCompleted(object arg)
@@ -253,8 +253,8 @@ namespace OnlineSuppliers.MotoGama
 		[SoapDocumentMethod("http://motogamaws.integrasoftware.pl/Rozliczenia", RequestNamespace = "http://motogamaws.integrasoftware.pl", ResponseNamespace = "http://motogamaws.integrasoftware.pl", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public byte[] Rozliczenia(string kodKlienta, string dataSprawdzenia, string kodFirmy, string haslo, string cDod, string hasloKlienta, string nip)
 		{
-			object[] array = Invoke("Rozliczenia", new object[7] { kodKlienta, dataSprawdzenia, kodFirmy, haslo, cDod, hasloKlienta, nip });
-			return (byte[])array[0];
+			object[] results = Invoke("Rozliczenia", new object[] { kodKlienta, dataSprawdzenia, kodFirmy, haslo, cDod, hasloKlienta, nip });
+			return (byte[])results[0];
 		}
 
 		public void RozliczeniaAsync(string kodKlienta, string dataSprawdzenia, string kodFirmy, string haslo, string cDod, string hasloKlienta, string nip)
@@ -268,7 +268,7 @@ namespace OnlineSuppliers.MotoGama
 			{
 				RozliczeniaOperationCompleted = OnRozliczeniaOperationCompleted;
 			}
-			InvokeAsync("Rozliczenia", new object[7] { kodKlienta, dataSprawdzenia, kodFirmy, haslo, cDod, hasloKlienta, nip }, RozliczeniaOperationCompleted, userState);
+			InvokeAsync("Rozliczenia", new object[] { kodKlienta, dataSprawdzenia, kodFirmy, haslo, cDod, hasloKlienta, nip }, RozliczeniaOperationCompleted, userState);
 		}
 
 		private void OnRozliczeniaOperationCompleted(object arg)
@@ -284,8 +284,8 @@ namespace OnlineSuppliers.MotoGama
 		[SoapDocumentMethod("http://motogamaws.integrasoftware.pl/Faktury", RequestNamespace = "http://motogamaws.integrasoftware.pl", ResponseNamespace = "http://motogamaws.integrasoftware.pl", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public byte[] Faktury(string kodKlienta, string miesiac, string rok, string kodFirmy, string haslo, string hasloKlienta)
 		{
-			object[] array = Invoke("Faktury", new object[6] { kodKlienta, miesiac, rok, kodFirmy, haslo, hasloKlienta });
-			return (byte[])array[0];
+			object[] results = Invoke("Faktury", new object[] { kodKlienta, miesiac, rok, kodFirmy, haslo, hasloKlienta });
+			return (byte[])results[0];
 		}
 
 		public void FakturyAsync(string kodKlienta, string miesiac, string rok, string kodFirmy, string haslo, string hasloKlienta)
@@ -299,7 +299,7 @@ namespace OnlineSuppliers.MotoGama
 			{
 				FakturyOperationCompleted = OnFakturyOperationCompleted;
 			}
-			InvokeAsync("Faktury", new object[6] { kodKlienta, miesiac, rok, kodFirmy, haslo, hasloKlienta }, FakturyOperationCompleted, userState);
+			InvokeAsync("Faktury", new object[] { kodKlienta, miesiac, rok, kodFirmy, haslo, hasloKlienta }, FakturyOperationCompleted, userState);
 		}
 
 		private void OnFakturyOperationCompleted(object arg)
@@ -315,8 +315,8 @@ namespace OnlineSuppliers.MotoGama
 		[SoapDocumentMethod("http://motogamaws.integrasoftware.pl/FakturyPozycje", RequestNamespace = "http://motogamaws.integrasoftware.pl", ResponseNamespace = "http://motogamaws.integrasoftware.pl", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public byte[] FakturyPozycje(string kodKlienta, string miesiac, string rok, string nr_dok, string kodFirmy, string haslo, string hasloKlienta)
 		{
-			object[] array = Invoke("FakturyPozycje", new object[7] { kodKlienta, miesiac, rok, nr_dok, kodFirmy, haslo, hasloKlienta });
-			return (byte[])array[0];
+			object[] results = Invoke("FakturyPozycje", new object[] { kodKlienta, miesiac, rok, nr_dok, kodFirmy, haslo, hasloKlienta });
+			return (byte[])results[0];
 		}
 
 		public void FakturyPozycjeAsync(string kodKlienta, string miesiac, string rok, string nr_dok, string kodFirmy, string haslo, string hasloKlienta)
@@ -330,7 +330,7 @@ namespace OnlineSuppliers.MotoGama
 			{
 				FakturyPozycjeOperationCompleted = OnFakturyPozycjeOperationCompleted;
 			}
-			InvokeAsync("FakturyPozycje", new object[7] { kodKlienta, miesiac, rok, nr_dok, kodFirmy, haslo, hasloKlienta }, FakturyPozycjeOperationCompleted, userState);
+			InvokeAsync("FakturyPozycje", new object[] { kodKlienta, miesiac, rok, nr_dok, kodFirmy, haslo, hasloKlienta }, FakturyPozycjeOperationCompleted, userState);
 		}
 
 		private void OnFakturyPozycjeOperationCompleted(object arg)
@@ -346,8 +346,8 @@ namespace OnlineSuppliers.MotoGama
 		[SoapDocumentMethod("http://motogamaws.integrasoftware.pl/FakturyPozycje2", RequestNamespace = "http://motogamaws.integrasoftware.pl", ResponseNamespace = "http://motogamaws.integrasoftware.pl", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public byte[] FakturyPozycje2(string kodKlienta, string miesiac, string rok, string nr_dok, string kodFirmy, string haslo, string hasloKlienta)
 		{
-			object[] array = Invoke("FakturyPozycje2", new object[7] { kodKlienta, miesiac, rok, nr_dok, kodFirmy, haslo, hasloKlienta });
-			return (byte[])array[0];
+			object[] results = Invoke("FakturyPozycje2", new object[] { kodKlienta, miesiac, rok, nr_dok, kodFirmy, haslo, hasloKlienta });
+			return (byte[])results[0];
 		}
 
 		public void FakturyPozycje2Async(string kodKlienta, string miesiac, string rok, string nr_dok, string kodFirmy, string haslo, string hasloKlienta)
@@ -361,7 +361,7 @@ namespace OnlineSuppliers.MotoGama
 			{
 				FakturyPozycje2OperationCompleted = OnFakturyPozycje2OperationCompleted;
 			}
-			InvokeAsync("FakturyPozycje2", new object[7] { kodKlienta, miesiac, rok, nr_dok, kodFirmy, haslo, hasloKlienta }, FakturyPozycje2OperationCompleted, userState);
+			InvokeAsync("FakturyPozycje2", new object[] { kodKlienta, miesiac, rok, nr_dok, kodFirmy, haslo, hasloKlienta }, FakturyPozycje2OperationCompleted, userState);
 		}
 
 		private void OnFakturyPozycje2OperationCompleted(object arg)

@@ -3779,5 +3779,3 @@ namespace OnlineSuppliers.WSMCMotoKlient.asmx {
     public partial class WersjaWS {
     }
 }
-
-#pragma warning restore 1591

@@ -8,7 +8,6 @@ namespace OnlineSuppliers.SupplierDto.AutoPartnerTychy.Response
     /// </summary>
     [XmlRoot(ElementName = "NewDataSet")]
     public class NewDataSet
-
     {
         [XmlElement(ElementName = "Table")]
         public List<Table> Table { get; set; }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using OnlineSuppliers.SupplierDto.Elit.DataMember;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 

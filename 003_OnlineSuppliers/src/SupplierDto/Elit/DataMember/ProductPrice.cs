@@ -1,4 +1,3 @@
-using OnlineSuppliers.SupplierDto.Elit.DataMember;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 

@@ -9,7 +9,6 @@ namespace OnlineSuppliers.SupplierDto.Falcon.Response
     /// matching.
     /// </summary>
     public class DoLoginResponse : IFalconResponse
-
     {
         [JsonProperty("sessionId")]
         public string SessionId { get; set; }

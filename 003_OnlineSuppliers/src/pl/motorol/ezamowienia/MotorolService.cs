@@ -24,8 +24,8 @@ namespace OnlineSuppliers.pl.motorol.ezamowienia
 		[SoapDocumentMethod("http://tempuri.org/IMotorolService/MotorolArticlesInformation", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public MotoArticle[] MotorolArticlesInformation([XmlElement(IsNullable = true)] MotoAuthData authData, [XmlArray(IsNullable = true)] [XmlArrayItem(Namespace = "http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] articleList)
 		{
-			object[] array = Invoke("MotorolArticlesInformation", new object[2] { authData, articleList });
-			return (MotoArticle[])array[0];
+			object[] results = Invoke("MotorolArticlesInformation", new object[] { authData, articleList });
+			return (MotoArticle[])results[0];
 		}
 
 		[return: XmlArray(IsNullable = true)]
@@ -33,8 +33,8 @@ namespace OnlineSuppliers.pl.motorol.ezamowienia
 		[SoapDocumentMethod("http://tempuri.org/IMotorolService/MotorolDocuments", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public MotoDocumentHeader[] MotorolDocuments([XmlElement(IsNullable = true)] MotoAuthData authData, [XmlElement(IsNullable = true)] MotoDocumentsInput documentsInput)
 		{
-			object[] array = Invoke("MotorolDocuments", new object[2] { authData, documentsInput });
-			return (MotoDocumentHeader[])array[0];
+			object[] results = Invoke("MotorolDocuments", new object[] { authData, documentsInput });
+			return (MotoDocumentHeader[])results[0];
 		}
 
 		[return: XmlArray(IsNullable = true)]
@@ -42,8 +42,8 @@ namespace OnlineSuppliers.pl.motorol.ezamowienia
 		[SoapDocumentMethod("http://tempuri.org/IMotorolService/MotorolDocumentDetail", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public MotoDocumentItem[] MotorolDocumentDetail([XmlElement(IsNullable = true)] MotoAuthData authData, [XmlElement(IsNullable = true)] string documentId)
 		{
-			object[] array = Invoke("MotorolDocumentDetail", new object[2] { authData, documentId });
-			return (MotoDocumentItem[])array[0];
+			object[] results = Invoke("MotorolDocumentDetail", new object[] { authData, documentId });
+			return (MotoDocumentItem[])results[0];
 		}
 
 		[return: XmlArray(IsNullable = true)]
@@ -51,16 +51,16 @@ namespace OnlineSuppliers.pl.motorol.ezamowienia
 		[SoapDocumentMethod("http://tempuri.org/IMotorolService/MotorolOrderItem", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public MotoOrderedArticle[] MotorolOrderItem([XmlElement(IsNullable = true)] MotoAuthData authData, [XmlElement(IsNullable = true)] MotoOrderInput orderInput)
 		{
-			object[] array = Invoke("MotorolOrderItem", new object[2] { authData, orderInput });
-			return (MotoOrderedArticle[])array[0];
+			object[] results = Invoke("MotorolOrderItem", new object[] { authData, orderInput });
+			return (MotoOrderedArticle[])results[0];
 		}
 
 		[return: XmlElement(IsNullable = true)]
 		[SoapDocumentMethod("http://tempuri.org/IMotorolService/Version", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
 		public string Version()
 		{
-			object[] array = Invoke("Version", new object[0]);
-			return (string)array[0];
+			object[] results = Invoke("Version", new object[0]);
+			return (string)results[0];
 		}
 	}
 }
