@@ -30,9 +30,9 @@ namespace OnlineSuppliers
         /// Id logu zostanie wykorzystane później w metodzie LogResponse.
         /// </summary>  
         /// <param name="method">Rodzaj metody logowania</param>
-        /// <param name="supplierInterfaces">Numer interface</param>   
+        /// <param name="supplierInterfaceId">Numer interface</param>   
         /// <param name="requestObject">Obiekt jaki wysłaliśmy do supplier</param>   
-        public int LogRequest(int method, int supplierInterfaces, object requestObject)
+        public int LogRequest(int method, int supplierInterfaceId, object requestObject)
         {
             if (_zwSupplier == null)
             {
@@ -43,7 +43,7 @@ namespace OnlineSuppliers
             // Requests logged here are not tied to a price list, so -1 is passed with an empty
             // string for the remaining text argument.
             const int zwCennikId = -1;
-            return _zwSupplier.LogRequest(method, supplierInterfaces, jsonRequest, string.Empty, zwCennikId);
+            return _zwSupplier.LogRequest(method, supplierInterfaceId, jsonRequest, string.Empty, zwCennikId);
         }
 
         /// <summary>

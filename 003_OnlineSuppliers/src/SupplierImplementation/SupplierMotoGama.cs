@@ -115,11 +115,11 @@ namespace OnlineSuppliers.SupplierImplementation
             // An empty response means no invoices. Any other text must be a NewDataSet document,
             // or Deserialize throws.
             if (response == "") return onlineInvoices;
-            System.Xml.Serialization.XmlSerializer bolidDeliverySerializer = new System.Xml.Serialization.XmlSerializer(typeof(NewDataSet));
+            System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(NewDataSet));
 
             using TextReader reader = new StreamReader(new MemoryStream(Encoding.UTF8.GetBytes(response)));
 
-            NewDataSet result = (NewDataSet)bolidDeliverySerializer.Deserialize(reader);
+            NewDataSet result = (NewDataSet)serializer.Deserialize(reader);
 
             
 
@@ -156,21 +156,21 @@ namespace OnlineSuppliers.SupplierImplementation
 
             return onlineInvoices;
         }
-        private List<OnlineInvoiceItem> GetInvoiceItems(string ClientCode,
-                                                        string Month,
-                                                        string Year,
-                                                        string IdDoc,
-                                                        string CompanyCode,
-                                                        string Password,
-                                                        string ClientPassword)
+        private List<OnlineInvoiceItem> GetInvoiceItems(string clientCode,
+                                                        string month,
+                                                        string year,
+                                                        string idDoc,
+                                                        string companyCode,
+                                                        string password,
+                                                        string clientPassword)
         {
-            var response = _communication.GetInvoiceItems(ClientCode,
-                                                         Month,
-                                                         Year,
-                                                         IdDoc,
-                                                         CompanyCode,
-                                                         Password,
-                                                         MD5.Hash(ClientPassword));
+            var response = _communication.GetInvoiceItems(clientCode,
+                                                         month,
+                                                         year,
+                                                         idDoc,
+                                                         companyCode,
+                                                         password,
+                                                         MD5.Hash(clientPassword));
 
             List<OnlineInvoiceItem> onlineInvoiceItems = new List<OnlineInvoiceItem>();
            
@@ -178,10 +178,10 @@ namespace OnlineSuppliers.SupplierImplementation
             // any other empty form goes on to deserialization.
             if (response == "<NewDataSet />") return onlineInvoiceItems;
 
-            System.Xml.Serialization.XmlSerializer bolidDeliverySerializer = new System.Xml.Serialization.XmlSerializer(typeof(Items));
+            System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(Items));
             using (TextReader reader = new StreamReader(new MemoryStream(Encoding.UTF8.GetBytes(response))))
             {
-                var result = (Items)bolidDeliverySerializer.Deserialize(reader);
+                var result = (Items)serializer.Deserialize(reader);
 
                 foreach (var item in result.Item)
                 {
