@@ -151,13 +151,13 @@ namespace OnlineSuppliers
             SupplierInterfaces supplierInterface = (SupplierInterfaces)interfaceId;
             try
             {
-                JObject obj = JsonConvert.DeserializeObject<JObject>(connectionData);
+                JObject jsonConnData = JsonConvert.DeserializeObject<JObject>(connectionData);
 
                 var supplierType = Type.GetType("OnlineSuppliers.SupplierImplementation.Supplier" + Enum.GetName(typeof(SupplierInterfaces), interfaceId));
-                ISupplierImplementation supplierObj = obj.ToObject(supplierType) as ISupplierImplementation;
+                ISupplierImplementation supplier = jsonConnData.ToObject(supplierType) as ISupplierImplementation;
 
-                supplierObj.SetupForTestConnection();
-                return supplierObj.TestConnection();
+                supplier.SetupForTestConnection();
+                return supplier.TestConnection();
             }
             catch (Exception exception)
             {
@@ -186,12 +186,12 @@ namespace OnlineSuppliers
     {
         public static Dictionary<int, string> GetAvailableSuppliers()
         {
-            var dic = new Dictionary<int, string>();
-            foreach (SupplierInterfaces suppl in Enum.GetValues(typeof(SupplierInterfaces)))
+            var suppliers = new Dictionary<int, string>();
+            foreach (SupplierInterfaces supplierInterface in Enum.GetValues(typeof(SupplierInterfaces)))
             {
-                dic.Add((int)suppl, suppl.ToString());
+                suppliers.Add((int)supplierInterface, supplierInterface.ToString());
             }
-            return dic;
+            return suppliers;
         }
         public static System.Reflection.PropertyInfo[] GetSupplierConnectionProps(SupplierInterfaces supplierId)
         {
